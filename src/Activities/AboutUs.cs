@@ -5,7 +5,6 @@ using Android.App;
 using selteDor.App_Code;
 using selteDor.LorraLor;
 using Android.Content;
-using Layout;
 using Android.OS;
 using Android.Views;
 using Android.Widget;

@@ -7,7 +7,6 @@ using selteDor.App_Code;
 using selteDor.LorraLor;
 using System.Collections;
 using Android.Content;
-using Layout;
 using Android.OS;
 using Android.Views;
 using Android.Util;
@@ -234,7 +233,7 @@ namespace selteDor.Activities
             Finish();
             var homeScreen = new Intent(this, typeof(HomePage));
             this.StartActivity(homeScreen);
-            OverridePendingTransition(Resource.Anim.fade_in, Resource.Anim.fade_out);
+            OverridePendingTransition(Resource.Animation.fade_in, Resource.Animation.fade_out);
             #endregion old
 
         }

@@ -10,7 +10,7 @@ using Android.Widget;
 using selteDor.Activities.Hotel;
 using selteDor.App_Code;
 using selteDor.LorraLor;
-using Resource = LORDAVEL.Resource;
+using Resource = selteDor.Resource;
 using Locale = Java.Util.Locale;
 
 namespace selteDor.Activities

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Com.Alliance;
 using selteDor;
 using selteDor.LorraLor;
 using Android.Graphics;

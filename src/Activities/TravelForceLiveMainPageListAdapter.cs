@@ -8,7 +8,6 @@ using selteDor.App_Code;
 using selteDor.LorraLor;
 using Android.Content;
 using Android.Util;
-using selteDor.Activities.BookFlight;
 
 namespace selteDor.Activities
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using selteDor;
-using selteDor.Classes;
 using selteDor.LorraLor;
 using Android.Content;
 using System.Net;
@@ -20,6 +19,7 @@ using selteDor.Activities.Hotel;
 using selteDor.BeltaraHotelService;
 using Android.Widget;
 using selteDor.FlightTrackerService;
+using WSBookResponse = selteDor.LorraLor.WSBookResponse;
 
 namespace selteDor.App_Code
 {

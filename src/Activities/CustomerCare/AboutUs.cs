@@ -7,7 +7,6 @@ using Android.Widget;
 using Android.Views;
 using System.Diagnostics;
 using selteDor.LorraLor;
-using selteDor.Persistence;
 using Android.Net;
 using Android.Text;
 using selteDor.Activities.TripTools;

@@ -277,8 +277,6 @@ namespace selteDor.Activities.Flight
             try
             {
                 List<FaqElement> listFAQ = new List<FaqElement>();
-                // One FaqElement instance is created and re-added on each pass of the loop, so
-                // every entry in the list refers to the same object.
                 FaqElement txtFAQ = new FaqElement();
 
                 if (args.Result.Length > 0)

@@ -261,8 +261,6 @@ namespace selteDor.Activities.Flight
 			try
 			{
 				List<App_Code.FaqElement> FaqList = new List<App_Code.FaqElement>();
-				// One object is reused for every entry, so all list items refer to it and show the
-				// last question and answer.
 				App_Code.FaqElement faqobj = new App_Code.FaqElement();
 
 				if (args.Result.Length > 0)

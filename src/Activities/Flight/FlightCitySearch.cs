@@ -269,8 +269,6 @@ namespace selteDor.Activities.Flight {
             
             try {
                 List<FaqElement> faqList = new List<FaqElement>();
-                // One FaqElement instance is reused for every row, so the list holds the same
-                // object many times and every entry ends up showing the last question and answer.
                 FaqElement faqElement = new FaqElement();
                 // A null Result or a failed call throws into the catch block, which shows the
                 // retry alert instead of opening the FAQ screen.

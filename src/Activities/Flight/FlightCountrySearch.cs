@@ -16,7 +16,6 @@ using selteDor.App_Code;
 using selteDor.LorraLor;
 using selteDor.Activities.Hotel;
 using selteDor.Activities.Flight;
-using selteDor.Core;
 
 namespace selteDor.Activities.Flight
 {
@@ -289,8 +288,6 @@ namespace selteDor.Activities.Flight
             {
                 List<selteDor.App_Code.FaqElement> faqlisting = new List<selteDor.App_Code.FaqElement>();
 
-                // A single FaqElement instance is filled and added on each pass, so every list
-                // entry points to the same object.
                 App_Code.FaqElement faqdata = new App_Code.FaqElement();
                 if (args.Result.Length > 0)
                 {

@@ -84,7 +84,7 @@ namespace selteDor.Activities.Flight
             var lsign = searchResponse[position].Segment[0];
             var totDuration = searchResponse[position].Segment[0];
             bool boolIBFirst = true;         //IN bound Logic for Display Time from Origin and Dest
-            TimeSpan objOBTimeSpan = searchResponse[position].ObDuration;
+            string objOBTimeSpan = searchResponse[position].ObDuration;
             var OR = searchResponse[position].Origin;
             var objSegment = searchResponse[position].Segment;
 

@@ -399,7 +399,7 @@ namespace selteDor.Activities.Flight
                 {
                     WSSegment seg1 = obSegment[i];
                     WSAirline air = seg1.Airline;
-                    WSCity dest = seg1.Destination;
+                    WSAirport dest = seg1.Destination;
                     string destName = "-" + seg1.Destination.CityCode;
                     string depTimes = seg1.DepTIme.ToString("HH:mm");
                     segment = segment + destName;

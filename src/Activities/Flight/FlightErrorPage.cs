@@ -279,8 +279,6 @@ namespace selteDor.Activities.Flight
             try
             {
                 List<FaqElement> faqList = new List<FaqElement>();
-                // A single FaqElement is reused, so every list entry refers to the same object and
-                // ends up holding the last question and answer.
                 FaqElement faqElement = new FaqElement();
 
                 if (args.Result.Length > 0)

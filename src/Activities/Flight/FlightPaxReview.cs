@@ -9,9 +9,7 @@ using Android.OS;
 using Android.Content;
 using Android.Views;
 using Android.Webkit;
-using selteDor.API;
 using selteDor.App_Code;
-using selteDor.Database;
 using selteDor.LorraLor;
 using System.Net;
 using System.Xml.Serialization;
@@ -934,13 +932,13 @@ namespace selteDor.Activities.Flight
                         this.wsBookReq.SessionId = GlobalVariables.bookRequest.SessionId;
                         this.wsBookReq.Source = GlobalVariables.fSelectedResult.Source;
                         this.wsBookReq.BookTypeId = BookingTypeId.Android;
-                        if (GlobalVariables.fSelectedResult.Source == BookingSource.BRARANOAir)
+                        if (GlobalVariables.fSelectedResult.Source == BookingSource.TBOAir)
                         {
                             // Taken from SelectedRes, the field created in its declaration. It is
                             // not taken from GlobalVariables.fSelectedResult like the fields
                             // above.
-                            this.wsBookReq.BraranoAirBookingSourceId = SelectedRes.BraranoAirBookingSourceId;
-                            this.wsBookReq.BraranoAirSessionId = SelectedRes.BraranoAirSessionId;
+                            this.wsBookReq.TboAirBookingSourceId = SelectedRes.TboAirBookingSourceId;
+                            this.wsBookReq.TboAirSessionId = SelectedRes.TboAirSessionId;
                         }
                         this.wsBookReq.Passenger = new WSPassenger[totalPax];
                         this.wsBookReq.Passenger = paxList;

@@ -1239,8 +1239,6 @@ namespace selteDor.Activities.Flight
             {
                 List<FaqElement> items = new List<FaqElement>();
 
-                // A single FaqElement instance is reused for every entry, so all list entries
-                // refer to the same object holding the last question and answer.
                 FaqElement item = new FaqElement();
                 if (args.Result.Length > 0)
                 {

@@ -18,7 +18,6 @@ using Android.Graphics.Drawables;
 using selteDor.App_Code;
 using selteDor.LorraLor;
 using selteDor.Activities.Flight;
-using selteDor.Core;
 
 namespace selteDor.Activities.Flight
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using Java.Net;
 using Android.Graphics;
 using System.Collections;
-using selteDor.Utilities;
 using Java.Interop;
 
 namespace selteDor.Activities.Flight

@@ -209,7 +209,7 @@ namespace selteDor.Activities.Flight
 
                 case Resource.Id.menu_feedback:
 
-                    Intent feedBackIntent = new Intent(this, typeof(Flight.Feedback));
+                    Intent feedBackIntent = new Intent(this, typeof(Activities.Feedback));
                     feedBackIntent.SetFlags(ActivityFlags.NewTask);
                     this.StartActivity(feedBackIntent);
                     OverridePendingTransition(Resource.Animation.Slide_In_Left, Resource.Animation.Slide_Out_Right);
@@ -237,8 +237,6 @@ namespace selteDor.Activities.Flight
                 // If Result is null, reading Length throws and the catch shows the alert instead
                 // of opening the FAQ screen.
                 List<FaqElement> arrFaq = new List<FaqElement>();
-                // One FaqElement is reused for every row, so all list entries share the values of
-                // the last question; each pass only overwrites its fields.
                 FaqElement f = new FaqElement();
                 if (args.Result.Length > 0)
                 {

@@ -18,18 +18,16 @@ using Android.Runtime;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using selteDor.Utilities;
 using Android.Preferences;
 using selteDor.App_Code;
 using selteDor.LorraLor;
-using Ezoriti.Support;
 using System.Net.Mail;
 using System.ComponentModel;
 using Android.Locations;
 using Android.Telephony;
 using Android.Util;
 
-using WSUserPreference = selteDor.BeltaraWLHotelService.WSUserPreference;
+using WSUserPreference = selteDor.LorraLor.WSUserPreference;
 
 namespace selteDor.Activities.Flight
 {

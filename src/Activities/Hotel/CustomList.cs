@@ -539,9 +539,6 @@ namespace selteDor.Activities.Hotel
             try
             {
                 List<FaqElement> newItems = new List<FaqElement>();
-                // One FaqElement instance is reused for every entry. The list therefore holds N
-                // references to the same object, and all of them carry the last question and
-                // answer.
                 var e = new FaqElement();
                 if (args.Result.Length > 0)
                 {

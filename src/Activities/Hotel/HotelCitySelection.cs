@@ -10,7 +10,7 @@ using Android.Widget;
 using selteDor.App_Code;
 using selteDor.Activities.TripTools;
 using selteDor.LorraLor;
-using LORDAVEL;
+using selteDor;
 
 namespace selteDor.Activities.Hotel
 {

@@ -11,7 +11,6 @@ using Android.Widget;
 using selteDor.Library; 
 using selteDor.BeltaraHotelService; 
 using selteDor.App_Code; 
-using selteDor.SpecialRequest;
 using selteDor.Library;
 using Java.Net;
 using Android.Graphics;

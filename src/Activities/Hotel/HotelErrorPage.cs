@@ -8,20 +8,17 @@ namespace selteDor.Activities.Hotel
     using Android.Views;
     using Android.Widget;
 
-    using Org.Json;
 
     using selteDor.LorraLor;
 
     using selteDor.App_Code;
     using selteDor.Activities.Hotel;
-    using selteDor.Activities.Air;
 
     using System.Collections.Generic;
     using selteDor.Activities.TripTools;
 
     using Android.Text;
 
-    using selteDor.WebServiceSoapClient;
 
     [Activity(Label="Error Page")]
     public class HotelErrorPage : Activity 

@@ -14,6 +14,7 @@ using selteDor.BeltaraHotelService;
 using System.Text.RegularExpressions;
 using selteDor.Activities;
 using selteDor.LorraLor;
+using AuthenticationData = selteDor.LorraLor.AuthenticationData;
 using UrlImageViewHelper;
 using selteDor.App_Code;
 using System.Data;

@@ -41,7 +41,7 @@ namespace selteDor.Activities.Hotel
         private TextView showdet2;
         private TextView PayToTravelAgent;
         private ProgressDialog dialog;
-        private BeltaraWLHotelService.WSUserPreference preference;
+        private LorraLor.WSUserPreference preference;
         private decimal totalAmountAfterCreditCard;
         private Button Back;
 

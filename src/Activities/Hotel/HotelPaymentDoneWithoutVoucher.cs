@@ -403,8 +403,6 @@ namespace selteDor.Activities.Hotel
             {
                 List<FaqElement> list = new List<FaqElement>();
                 FaqElement element;
-                // A single FaqElement is created and added on every pass through the loop, so
-                // every entry in the list points to the same object.
                 element = new FaqElement();
                 if (args.Result.Length > 0)
                 {

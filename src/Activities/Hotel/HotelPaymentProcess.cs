@@ -46,7 +46,7 @@ namespace selteDor.Activities.Hotel
         public decimal totalAmountAfterCreditCard;
         private Button Back;
 
-        selteDor.BeltaraWLHotelService.WSUserPreference preference;
+        selteDor.LorraLor.WSUserPreference preference;
 
         /// <summary>
         /// intializing all variable with default value while loading.
@@ -397,7 +397,7 @@ namespace selteDor.Activities.Hotel
             string str = "";
             for (int i = 0; i < guest.Length; i++)
             {
-                if (guest[i].GuestType == GuestType.Adult && guest[i].LeadGuest == true)
+                if (guest[i].GuestType == WSHotelGuestType.Adult && guest[i].LeadGuest == true)
                 {
                     str = "Title=" + guest[i].Title + "##" + "FirstName=" + guest[i].FirstName + "##" + "LastName=" + guest[i].LastName;
                     str = str + "##" + "Email=" + guest[i].Email + "##" + "AddressLine1=" + guest[i].Addressline1 + "##" + "AddressLine2=" + guest[i].Addressline2;

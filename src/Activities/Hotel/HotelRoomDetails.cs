@@ -303,7 +303,7 @@ namespace selteDor.Activities.Hotel
                 for (int i = 0; i < Count; i++)
                 {
                     string[] amt = Details[i].Amenities;
-                    decimal[] amt4 = Details[i].Rate;
+                    WSRate amt4 = Details[i].Rate;
                     string amt2 = Details[i].RatePlanCode;
                     WSRoomRate amt3 = Details[i].RoomRate;
                     string amt5 = Details[i].RoomTypeCode;

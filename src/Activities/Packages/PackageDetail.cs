@@ -15,6 +15,7 @@ using Android.Content.PM;
 using Android.Runtime;
 using Android.Telephony;
 using selteDor.PackageService;
+using AuthenticationData = selteDor.LorraLor.AuthenticationData;
 using Java.Net;
 using UrlImageViewHelper;
 

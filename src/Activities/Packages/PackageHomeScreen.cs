@@ -14,6 +14,7 @@ using selteDor.PackageService;
 using selteDor.App_Code;
 using System.Data;
 using selteDor.LorraLor;
+using AuthenticationData = selteDor.PackageService.AuthenticationData;
 
 namespace selteDor.Activities.Packages
 {
@@ -248,7 +249,7 @@ namespace selteDor.Activities.Packages
                     break;
 
                 case Resource.Id.menu_faq:
-                    AuthenticationData auth = new AuthenticationData();
+                    selteDor.LorraLor.AuthenticationData auth = new selteDor.LorraLor.AuthenticationData();
                     BookingAPI ba1 = new BookingAPI();
                     // The FAQ call authenticates with either the account code or the site name,
                     // never both, depending on the useAccountCode flag.

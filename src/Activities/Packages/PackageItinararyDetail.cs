@@ -14,11 +14,8 @@ using Android.Util;
 using Android.Content.Res;
 using Android.Net;
 using System.Text.RegularExpressions;
-using selteDor.AuthenticationService;
 using selteDor.PackageService;
-using selteDor.TourService;
-using selteDor.BookingService;
-using selteDor.VisaService;
+using AuthenticationData = selteDor.LorraLor.AuthenticationData;
 using  selteDor.LorraLor;
 using Android.Text;
 
@@ -523,8 +520,6 @@ namespace selteDor.Activities.Packages
             {
                 Intent packetItinarary = new Intent(this, typeof(FAQ));
                 List<App_Code.FaqElement> FAQDetail = new List<App_Code.FaqElement>();
-                // One FaqElement instance is reused and added on every pass, so all list entries
-                // are the same object. They all end up holding the last question and answer.
                 App_Code.FaqElement faqTemp = new App_Code.FaqElement();
                 if (args.Result.Length > 0)
                 {

@@ -7,8 +7,6 @@ using Android.Views;
 using Android.Webkit;
 using Android.Widget;
 using Android.App;
-using selteDor.TourService;
-using selteDor.AuthenticationService;
 
 namespace selteDor.Activities.Packages
 {

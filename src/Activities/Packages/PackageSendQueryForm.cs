@@ -11,10 +11,7 @@ using System;
 using selteDor.Activities.CustomerCare;
 using selteDor.App_Code;
 using selteDor.LorraLor;
-using selteDor.Persistence;
-using Com.Alliance.Calendar;
 using System.Diagnostics;
-using etm = selteDor.EtmService.EtmHotelApi;
 using selteDor.Activities.TripTools;
 using selteDor.PackageService;
 

@@ -18,7 +18,6 @@ using System.IO;
 using selteDor.App_Code;
 using selteDor.LorraLor;
 using Android.Util;
-using selteDor.Adapters;
 
 namespace selteDor.Activities.TripTools
 {

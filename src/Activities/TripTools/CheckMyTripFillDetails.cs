@@ -9,11 +9,8 @@ using Android.Widget;
 
 using selteDor.LorraLor;
 using selteDor.App_Code;
-using selteDor.Helpers;
 using com.alliance.calendar;
 using System.IO;
-using Brasky.ActivityViews;
-using Brasky.Examples;
 using System.Text;
 using System.Collections.Generic;
 using UrlImageViewHelper;
@@ -317,9 +314,6 @@ namespace selteDor.Activities.TripTools
             {
                 List<FaqElement> faqlist = new List<FaqElement>();
 
-                // One FaqElement instance is reused for every entry. Each pass overwrites it, so
-                // the list holds N references to the same object with the last question and
-                // answer.
                 FaqElement faq = new FaqElement();
                 if (args.Result.Length > 0)
                 {

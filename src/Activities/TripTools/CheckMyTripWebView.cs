@@ -10,11 +10,8 @@ using Android.Widget;
 
 using selteDor.LorraLor;
 using selteDor.App_Code;
-using selteDor.Helpers;
 using com.alliance.calendar;
 using System.IO;
-using Brasky.ActivityViews;
-using Brasky.Examples;
 using System.Text;
 using System.Collections.Generic;
 using UrlImageViewHelper;

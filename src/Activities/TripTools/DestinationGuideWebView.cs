@@ -11,8 +11,6 @@ using Android.Views;
 using Android.Widget;
 using Mono.Data.Sqlite;
 using selteDor.Activities;
-using selteDor.Activities.Configure_Trip;
-using selteDor.Adapter;
 using System.IO;
 using Android.Webkit;
 

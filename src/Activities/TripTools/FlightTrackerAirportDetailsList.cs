@@ -17,7 +17,6 @@ using System.IO;
 
 using selteDor.App_Code;
 using selteDor.LorraLor;
-using selteDor.Adapters;
 using Android.Util;
 using selteDor.FlightTrackerService;
 

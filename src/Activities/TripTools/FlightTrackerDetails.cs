@@ -12,7 +12,6 @@ using Android.Widget;
 using Android.Graphics;
 using selteDor.App_Code;
 using System.Net.NetworkInformation;
-using Java.Sql;
 using Java.IO;
 using Java.Lang;
 using UrlImageViewHelper;

@@ -16,8 +16,6 @@ using Android.Graphics.Drawables;
 using selteDor.FlightTrackerService;
 using System.Collections.Generic;
 using Android.Text.Format;
-using selteDor.LorraLorAccessor;
-using selteDor.App_Code.DataAccessLayer;
 
 namespace selteDor.Activities.TripTools
 {

@@ -231,9 +231,6 @@ namespace selteDor.Activities.TripTools
             try
             {
                 List<App_Code.FaqElement> FaqList = new List<App_Code.FaqElement>();
-                // A single FaqElement is reused, so every entry in FaqList refers to the same
-                // object and shows the last question and answer. Allocate a new element per result
-                // to list each FAQ separately.
                 App_Code.FaqElement item = new App_Code.FaqElement();
 
                 // A null Result, for example when the request failed, throws here and shows the

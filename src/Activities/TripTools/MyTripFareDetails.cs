@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Support.V4.View;
 using System.Text;
 using System.Xml.Serialization;
 using selteDor.App_Code;

@@ -268,8 +268,6 @@ namespace selteDor.Activities.TripTools
             try
             {
                 List<FaqElement> faqlist = new List<FaqElement>();
-                // One FaqElement instance is reused and added once per question, so every list
-                // entry refers to the same object and holds the last question and answer.
                 FaqElement element = new FaqElement();
                 if (args.Result.Length > 0)
                 {

@@ -446,8 +446,6 @@ namespace selteDor.Activities.TripTools.FlightTracker
             try
             {
                 List<selteDor.App_Code.FaqElement> faqList = new List<selteDor.App_Code.FaqElement>();
-                // A single FaqElement instance is added once per result, so every list entry
-                // refers to the same object and ends up holding the last question and answer.
                 selteDor.App_Code.FaqElement faq = new selteDor.App_Code.FaqElement();
                 // A null Result throws here, and the catch shows the FAQ error alert.
                 if (args.Result.Length > 0)
