@@ -156,6 +156,8 @@ namespace selteDor.Activities
                 if (isTrue == true)
                 {
                     Window.SetFeatureInt(Android.Views.WindowFeatures.CustomTitle, Resource.Layout.Title);
+                    Back = FindViewById<Button>(Resource.Id.backButton);
+                    Back.Click += OnOverflowClick;
                 }
 
                 // The spinner is used only when more than one language is active. With exactly

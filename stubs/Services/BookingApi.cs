@@ -6,7 +6,7 @@ using selteDor.LorraLor;
 
 namespace StandIn.Services
 {
-    public class BookingApi
+    public partial class BookingApi
     {
         readonly Server server;
 

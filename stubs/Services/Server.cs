@@ -13,6 +13,16 @@ namespace StandIn.Services
     {
         readonly HttpListener listener = new HttpListener();
         readonly Dictionary<string, SoapService> soap = new Dictionary<string, SoapService>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, Func<HttpListenerRequest, string, Page>> pages = new Dictionary<string, Func<HttpListenerRequest, string, Page>>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>A plain HTTP answer: status, content type, body, and the redirect target when Status is a 3xx.</summary>
+        public class Page
+        {
+            public int Status = 200;
+            public string ContentType = "text/html; charset=utf-8";
+            public string Body = "";
+            public string Location;
+        }
         public int Port { get; private set; }
         public string DataDir { get; private set; }
         /// <summary>The file that the e-mails the servers send are appended to.</summary>
@@ -26,6 +36,11 @@ namespace StandIn.Services
             s.Outbox = Path.Combine(Path.GetTempPath(), "selteDor-outbox-" + port + ".txt");
             File.WriteAllText(s.Outbox, "");
             s.Route(new selteDor.LorraLor.BookingAPI().Url, typeof(selteDor.LorraLor.BookingAPI), new BookingApi(s));
+            s.Route(new selteDor.BeltaraHotelService.HotelBookingAPI().Url, typeof(selteDor.BeltaraHotelService.HotelBookingAPI), new HotelApi(s));
+            s.Route(new selteDor.PackageService.Service().Url, typeof(selteDor.PackageService.Service), new PackageApi(s));
+            s.Route(new selteDor.FlightTrackerService.FlightHistoryGetRecordsSOAPBinding().Url, typeof(selteDor.FlightTrackerService.FlightHistoryGetRecordsSOAPBinding), new FlightStatusApi(s));
+            s.Route(new selteDor.FlightTrackerAirlineService.AirlineGetAirlinesSOAPBinding().Url, typeof(selteDor.FlightTrackerAirlineService.AirlineGetAirlinesSOAPBinding), new FlightStatusApi(s));
+            Pages.Register(s);
             s.listener.Prefixes.Add("http://*:" + port + "/");
             s.listener.Start();
             new Thread(s.Loop) { IsBackground = true }.Start();
@@ -35,6 +50,12 @@ namespace StandIn.Services
         void Route(string url, Type client, object handler)
         {
             soap[new Uri(url).AbsolutePath] = new SoapService(client, handler);
+        }
+
+        /// <summary>Serves plain HTTP requests to host + path (e.g. "api.weather.example/v1/forecast") with handler(request, body).</summary>
+        public void Serve(string hostAndPath, Func<HttpListenerRequest, string, Page> handler)
+        {
+            pages[hostAndPath] = handler;
         }
 
         public void Stop()
@@ -66,7 +87,8 @@ namespace StandIn.Services
             {
                 string body;
                 using (var r = new StreamReader(c.Request.InputStream, Encoding.UTF8)) body = r.ReadToEnd();
-                var path = new Uri(c.Request.RawUrl.StartsWith("http") ? c.Request.RawUrl : "http://x" + c.Request.RawUrl).AbsolutePath;
+                var url = new Uri(c.Request.RawUrl.StartsWith("http") ? c.Request.RawUrl : "http://" + c.Request.Headers["Host"] + c.Request.RawUrl);
+                var path = url.AbsolutePath;
                 string answer;
                 int status = 200;
                 string type = "text/xml; charset=utf-8";
@@ -74,6 +96,14 @@ namespace StandIn.Services
                 {
                     answer = service.Handle(c.Request.Headers["SOAPAction"], body);
                     if (answer.Contains("<soap:Fault>")) status = 500;
+                }
+                else if (pages.TryGetValue(url.Host + path, out var page))
+                {
+                    var p = page(c.Request, body);
+                    status = p.Status;
+                    type = p.ContentType;
+                    answer = p.Body;
+                    if (p.Location != null) c.Response.RedirectLocation = p.Location;
                 }
                 else
                 {

@@ -58,16 +58,20 @@ namespace StandIn.Services
 
             var parameters = method.GetParameters();
             var inParams = parameters.Where(p => !p.IsOut).ToArray();
-            var importer = new XmlReflectionImporter();
-            var request = importer.ImportMembersMapping(attr.RequestElementName ?? method.Name, attr.RequestNamespace,
-                inParams.Select(Member).ToArray(), true);
-            var response = importer.ImportMembersMapping(attr.ResponseElementName ?? method.Name + "Response", attr.ResponseNamespace,
-                new[] { Result(method) }.Concat(parameters.Where(p => p.ParameterType.IsByRef).Select(Member)).Where(m => m != null).ToArray(), true);
+            var request = new XmlReflectionImporter().ImportMembersMapping(Name(attr.RequestElementName, method.Name), attr.RequestNamespace,
+                inParams.Select(Member).ToArray(), attr.ParameterStyle != SoapParameterStyle.Bare);
+            var response = new XmlReflectionImporter().ImportMembersMapping(Name(attr.ResponseElementName, method.Name + "Response"), attr.ResponseNamespace,
+                new[] { Result(method) }.Concat(parameters.Where(p => p.ParameterType.IsByRef).Select(Member)).Where(m => m != null).ToArray(), attr.ParameterStyle != SoapParameterStyle.Bare);
             var serializers = XmlSerializer.FromMappings(new[] { request, response });
 
             object[] args;
-            var bodyNode = doc.SelectSingleNode("/s:Envelope/s:Body/*", ns);
-            using (var r = new XmlNodeReader(bodyNode)) args = (object[])serializers[0].Deserialize(r);
+            using (var r = new XmlNodeReader(doc.SelectSingleNode("/s:Envelope/s:Body", ns)))
+            {
+                r.MoveToContent();
+                r.ReadStartElement();
+                r.MoveToContent();
+                args = (object[])serializers[0].Deserialize(r);
+            }
 
             var work = handler.GetType().GetMethods().FirstOrDefault(m => m.Name == method.Name && m.GetParameters().Length == parameters.Length);
             if (work == null)
@@ -99,6 +103,11 @@ namespace StandIn.Services
                 w.WriteEndElement();
             }
             return sb.ToString();
+        }
+
+        static string Name(string given, string fallback)
+        {
+            return string.IsNullOrEmpty(given) ? fallback : given;
         }
 
         static XmlReflectionMember Member(ParameterInfo p)

@@ -75,8 +75,8 @@ namespace selteDor.Activities.CustomerCare
 		
 		/// <summary>
 		/// Picks the action by comparing the shown name with localized strings, so the choice
-		/// follows the text and not the row position. As coded, the About text opens AboutUs, the
-		/// feedback text offers a call, the FAQ text composes a mail and the call text fetches
+		/// follows the text and not the row position. The About text opens AboutUs, the call text
+		/// offers a call, the feedback text composes a mail to the agency and the FAQ text fetches
 		/// FAQs.
 		/// </summary>
 		protected  void view_ItemClick (object sender, Android.Widget.AdapterView.ItemClickEventArgs arg)
@@ -88,7 +88,7 @@ namespace selteDor.Activities.CustomerCare
 				newScreen.SetFlags (ActivityFlags.ClearTop);
 				StartActivity (newScreen);
 				OverridePendingTransition (Resource.Animation.pull_in_right, Resource.Animation.push_out_left);
-			} else if (helpListItem.helpName.ToString () == Resources.GetString (Resource.String.homePageSendFeedback)) {
+			} else if (helpListItem.helpName.ToString () == Resources.GetString (Resource.String.AppCallus)) {
 				AlertDialog.Builder alert = new Android.App.AlertDialog.Builder (this);
 				alert.SetMessage (GlobalVariables.AgencyMobile);
 				alert.SetPositiveButton (Resources.GetString (Resource.String.TripToolsCall), delegate {
@@ -107,7 +107,7 @@ namespace selteDor.Activities.CustomerCare
 				OverridePendingTransition (Resource.Animation.pull_in_right, Resource.Animation.push_out_left);
 			}
 			
-			if (helpListItem.helpName.ToString () == Resources.GetString (Resource.String.AppFAQ)) {
+			if (helpListItem.helpName.ToString () == Resources.GetString (Resource.String.homePageSendFeedback)) {
 				var email = new Intent (Intent.ActionSend);
 				email.SetType ("plain/text");
 				// Every '<' is removed from the configured address. ExtraEmail is passed as an
@@ -121,7 +121,7 @@ namespace selteDor.Activities.CustomerCare
 				email.SetFlags (ActivityFlags.ClearTop);
 				StartActivity (Intent.CreateChooser (email, "Send mail..."));
 				OverridePendingTransition (Resource.Animation.pull_in_right, Resource.Animation.push_out_left);
-			} else if (helpListItem.helpName.ToString () == Resources.GetString (Resource.String.AppCallus)) {
+			} else if (helpListItem.helpName.ToString () == Resources.GetString (Resource.String.AppFAQ)) {
 				var authenticationData = new AuthenticationData ();
 				var ba = new BookingAPI ();
 				// The service request carries either the account code or the site name, never

@@ -395,7 +395,7 @@ namespace selteDor.Activities.Flight
 
 
 
-                    Adult_Plus.Click += (sender, e) =>
+                    Adult_Minus.Click += (sender, e) =>
                     {
                         if (cAdult != 1)
                         {
@@ -404,7 +404,7 @@ namespace selteDor.Activities.Flight
                         }
                     };
 
-                    Adult_Minus.Click += (sender, e) =>
+                    Adult_Plus.Click += (sender, e) =>
                     {
                         if (cAdult < maxAdult)
                         {
@@ -413,7 +413,7 @@ namespace selteDor.Activities.Flight
                         }
                     };
 
-                    Child_Plus.Click += (sender, e) =>
+                    Child_Minus.Click += (sender, e) =>
                     {
                         if (cChild != 0)
                         {
@@ -422,7 +422,7 @@ namespace selteDor.Activities.Flight
                         }
                     };
 
-                    Child_Minus.Click += (sender, e) =>
+                    Child_Plus.Click += (sender, e) =>
                     {
                         if (cChild < maxChild)
                         {
@@ -431,7 +431,7 @@ namespace selteDor.Activities.Flight
                         }
                     };
 
-                    Infant_Plus.Click += (sender, e) =>
+                    Infant_Minus.Click += (sender, e) =>
                     {
                         if (cInfant != 0)
                         {
@@ -440,7 +440,7 @@ namespace selteDor.Activities.Flight
                         }
                     };
 
-                    Infant_Minus.Click += (sender, e) =>
+                    Infant_Plus.Click += (sender, e) =>
                     {
                         if (cInfant < maxInfant)
                         {

@@ -46,7 +46,7 @@ namespace selteDor.Activities.Hotel
                         // The header layout is set through the custom title feature. The header
                         // buttons exist only in this branch, so Back stays null when the feature
                         // is unsupported.
-                        Window.SetFeatureInt(WindowFeatures.CustomTitle, Resource.Drawable.header);
+                        Window.SetFeatureInt(WindowFeatures.CustomTitle, Resource.Layout.header);
                         Button left = FindViewById<Button>(Resource.Id.btnLeft);
                         Back = FindViewById<Button>(Resource.Id.btnRight);
                         left.Click += delegate

@@ -871,7 +871,7 @@ namespace selteDor.Activities.Hotel
                         GlobalVariables.RoomDetails[i / 2] = Details[i / 2];
                         Price.Text = Price.Text.Replace("\r\n", " ");
 
-                        GlobalVariables.SelectedRoomDetails[0] = GlobalVariables.RoomDetails[0];
+                        GlobalVariables.SelectedRoomDetails[0] = GlobalVariables.RoomDetails[i / 2];
                     }
                 }
             }

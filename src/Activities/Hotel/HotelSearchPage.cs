@@ -99,7 +99,7 @@ namespace selteDor.Activities.Hotel
             // This activity is registered in the global list.
             GlobalVariables.list.Add(this);
             bool customTitle = RequestWindowFeature(WindowFeatures.CustomTitle);
-            SetContentView(Resource.Layout.HomePage);
+            SetContentView(Resource.Layout.HotelSearchPage);
             if (customTitle)
             {
                 Window.SetFeatureInt(WindowFeatures.CustomTitle, Resource.Layout.TitleLayout);
@@ -458,7 +458,7 @@ namespace selteDor.Activities.Hotel
                     cChildAge2Room2++;
                 t5.Text = cChildAge2Room2.ToString();
             };
-            t5.Text = cChildAge2.ToString();
+            t5.Text = cChildAge2Room2.ToString();
             //age childroom3
             mDeleteChildAgeButtonRoom3.Click += delegate
             {

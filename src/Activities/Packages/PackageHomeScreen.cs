@@ -204,6 +204,7 @@ namespace selteDor.Activities.Packages
             // The display price is the agent currency, then a space, then the cost. For example,
             // "USD" and 1250 give "USD 1250".
             GlobalVariables.packagePrice = GlobalVariables.AgentCurrency + " " + pkg.PackageCost.ToString();
+            GlobalVariables.NumOfnights = pkg.Nights + " Nights & " + (pkg.Nights + 1) + " Days.";
             Intent intent = new Intent(this, typeof(Packages.PackageDetail));
             intent.SetFlags(ActivityFlags.NoAnimation);
             StartActivity(intent);

@@ -95,10 +95,6 @@ namespace selteDor.Activities.Packages
                 string day = days.ToString();
                 var daysNights = item.nights + " Nights & " + day + " Days.";
 
-                // Overwritten by each row as it is drawn, so it holds whichever row was rendered
-                // last, not the selected one.
-                selteDor.App_Code.GlobalVariables.NumOfnights = daysNights;
-
                 night.SetText(daysNights, TextView.BufferType.Normal);
                 return view;
             }

@@ -310,7 +310,7 @@ namespace selteDor.Activities.TripTools
 
                 Intent i = new Intent(this, typeof(AirportSelection));
                 i.SetFlags(ActivityFlags.ClearTop);
-                i.PutExtra("key1", AirlineOptional.Text);
+                i.PutExtra("key", AirlineOptional.Text);
                 StartActivityForResult(i, 1);
                 OverridePendingTransition(Resource.Animation.no_anim, Resource.Animation.anim_two);
             };

@@ -166,7 +166,9 @@ namespace StandIn
         /// <summary>MenuInflater.Inflate: adds the items (android:id, android:title) of menu/NAME.xml to the menu.</summary>
         internal static void InflateMenu(int menuId, IMenu menu)
         {
-            AddItems(AppResources.LoadFor("Menu", menuId).Root, menu);
+            // A layout id names a menu kept in layout/ (as Android accepts): some screens inflate those.
+            var kind = AppResources.NameOf("Menu", menuId) == null && AppResources.NameOf("Layout", menuId) != null ? "Layout" : "Menu";
+            AddItems(AppResources.LoadFor(kind, menuId).Root, menu);
         }
 
         static void AddItems(XElement element, IMenu menu)

@@ -97,8 +97,6 @@ namespace selteDor.Activities.TripTools.FlightTracker
             this.SearchText.TextChanged += new EventHandler<Android.Text.TextChangedEventArgs>(SearchText_TextChanged);
              
             string getValue = Intent.GetStringExtra("select");
-            // The key name here differs from the "key" extra read in the text and completion
-            // handlers, so the error paths may carry a different value than the selection path.
             string getKey = Intent.GetStringExtra("AirpotChoosen");
         
 
@@ -174,7 +172,7 @@ namespace selteDor.Activities.TripTools.FlightTracker
 
             string newSearchendText;
             string getValue = Intent.GetStringExtra("select");
-            string getKey = Intent.GetStringExtra("key");
+            string getKey = Intent.GetStringExtra("AirpotChoosen");
 
             SearchText = (EditText)sender;
 
@@ -239,7 +237,7 @@ namespace selteDor.Activities.TripTools.FlightTracker
         private void HandleAirlineGetAirlinesOperationCompleted(Object sender, AirlineGetAirlinesOperationCompletedEventArgs e)
         {
             string getValue = Intent.GetStringExtra("select");
-            string getKey = Intent.GetStringExtra("key");
+            string getKey = Intent.GetStringExtra("AirpotChoosen");
             try
             {
                 // Reset first, so a later exception in this handler still lets the next keystroke

@@ -1,0 +1,39 @@
+using StandIn;
+using selteDor.App_Code;
+using Xunit;
+
+namespace selteDor.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void SplashLoadsTheAgencySettingsAndOpensHome()
+        {
+            var screen = App.Start();
+            Assert.Contains("selteDor.Activities.HomePage", screen);
+            Assert.Contains("relFrench", screen);
+            Assert.Equal("care@agency.example", GlobalVariables.AgencyEmail);
+            Assert.True(GlobalVariables.IsHotel);
+            Assert.Equal(2, GlobalVariables.DateDays);
+            Assert.Equal("http://api.weather.example/v1/forecast", GlobalVariables.ots.WeatherAPIurl);
+        }
+
+        [Fact]
+        public void OfflineStartShowsTheAlertAndOkEndsTheApp()
+        {
+            var screen = App.Start(online: false);
+            Assert.Contains("No internet connection.", screen);
+            App.Do("tap \"OK\"");
+            Assert.True(Device.Ended);
+        }
+
+        [Fact]
+        public void BackOnHomeAsksToCloseAndYesEnds()
+        {
+            App.Start();
+            Assert.Contains("Do you want to close the application?", App.Do("back"));
+            App.Do("tap \"Ok\"");
+            Assert.True(Device.Ended);
+        }
+    }
+}
