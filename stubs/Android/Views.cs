@@ -220,6 +220,9 @@ namespace Android.Views
                 return false;
             if (FocusableInTouchMode && !IsFocused)
                 return RequestFocus();
+            // A view with no click handler leaves the touch to its parent, as Android does.
+            if (Click == null && !Clickable && Parent is View parent)
+                return parent.Tap();
             return PerformClick();
         }
 

@@ -19,10 +19,10 @@ namespace StandIn.Services
             this.server = server;
         }
 
-        /// <summary>Tab-separated rows of a data file.</summary>
+        /// <summary>Tab-separated rows of a data file ('#' starts a comment line).</summary>
         string[][] Rows(string file)
         {
-            return File.ReadAllLines(Path.Combine(server.DataDir, file)).Where(l => l.Length > 0)
+            return File.ReadAllLines(Path.Combine(server.DataDir, file)).Where(l => l.Length > 0 && !l.StartsWith("#"))
                 .Select(l => l.Split('\t')).ToArray();
         }
 
@@ -43,14 +43,14 @@ namespace StandIn.Services
             if (login == null || !KnownLogin(login.AccountId, login.UserId, login.Password))
                 return new Airlines.AirlineGetAirlinesResponse { Error = new Airlines.Error { MajorCode = "4" } };
             var match = request.AirlineGetAirlinesInfo?.SpecificationMatching?.MatchString ?? "";
-            var airlines = Rows("airlines.txt")
+            var airlines = Rows("status-airlines.txt")
                 .Where(r => r[0].StartsWith(match, StringComparison.OrdinalIgnoreCase) || r[1].IndexOf(match, StringComparison.OrdinalIgnoreCase) >= 0)
                 .Select(r => new Airlines.Airline { AirlineCode = r[0], Name = r[1], IATACode = r[2], ICAOCode = r[3] }).ToArray();
             return new Airlines.AirlineGetAirlinesResponse { Airline = airlines.Length > 0 ? airlines : null };
         }
 
         /// <summary>
-        /// The schedule (flights.txt) runs daily: each day of the asked range gets its records, kept when they match the
+        /// The schedule (status-flights.txt) runs daily: each day of the asked range gets its records, kept when they match the
         /// asked flights, departure and arrival airports and departure or arrival time range.
         /// </summary>
         public FlightHistoryGetRecordsResponse FlightHistoryGetRecordsOperation(FlightHistoryGetRecordsRequest request)
@@ -62,10 +62,10 @@ namespace StandIn.Services
             var range = info.SpecificationDateRange ?? new SpecificationDateRange();
             var from = range.DepartureDateTimeMinSpecified ? range.DepartureDateTimeMin : range.ArrivalDateTimeMinSpecified ? range.ArrivalDateTimeMin : DateTime.Today;
             var to = range.DepartureDateTimeMaxSpecified ? range.DepartureDateTimeMax : range.ArrivalDateTimeMaxSpecified ? range.ArrivalDateTimeMax : from.AddDays(1);
-            var names = Rows("airlines.txt").ToDictionary(r => r[0], r => r[1]);
+            var names = Rows("status-airlines.txt").ToDictionary(r => r[0], r => r[1]);
             var found = new List<FlightHistory>();
             for (var day = from.Date.AddDays(-1); day <= to.Date; day = day.AddDays(1))
-                foreach (var r in Rows("flights.txt"))
+                foreach (var r in Rows("status-flights.txt"))
                 {
                     var f = Record(r, day, names);
                     if ((info.SpecificationFlight == null || info.SpecificationFlight.Any(s => string.Equals(s.Airline?.AirlineCode, f.Airline.AirlineCode, StringComparison.OrdinalIgnoreCase) && (s.FlightNumber == null || s.FlightNumber == f.FlightNumber)))

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -6,14 +7,19 @@ using Xunit;
 
 namespace selteDor.Tests
 {
-    public class MyTripTests
+    public class MyTripTests : IDisposable
     {
         const string Asha = "asha.rao@mail.example";
 
-        /// <summary>From the start, signed out as a fresh app is: taps the home screen's tile.</summary>
-        static string Open(string tile)
+        /// <summary>Each test leaves the app signed out, as a fresh start of the app has it.</summary>
+        public void Dispose()
         {
             GlobalVariables.userName = GlobalVariables.userPassword = string.Empty;
+        }
+
+        /// <summary>From the start: taps the home screen's tile.</summary>
+        static string Open(string tile)
+        {
             App.Start();
             return App.Do("tap " + tile);
         }

@@ -270,6 +270,8 @@ namespace StandIn
         static void Drive()
         {
             UiThread = Thread.CurrentThread;
+            // The device's locale: English (United States), as its Configuration reports.
+            Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
             if (SynchronizationContext.Current != context)
                 SynchronizationContext.SetSynchronizationContext(context);
         }

@@ -143,6 +143,8 @@ namespace StandIn
                 view.Visibility = ViewStates.Gone;
             if ((string)element.Attribute(ns + "enabled") == "false")
                 view.Enabled = false;
+            if ((string)element.Attribute(ns + "focusable") == "false")
+                view.Focusable = view.FocusableInTouchMode = false;
             var compound = view as CompoundButton;
             if (compound != null && (string)element.Attribute(ns + "checked") == "true")
                 compound.Checked = true;
