@@ -6,6 +6,8 @@ namespace StandIn.Services
         public static void Register(Server server)
         {
             server.Serve("api.weather.example/v1/forecast", new WeatherApi(server).Forecast);
+            server.Serve("payments.example/csPayment.aspx", Gateway.Payment);
+            server.Serve("payments.example/CSReceipt.aspx", Gateway.Receipt);
         }
     }
 }

@@ -98,10 +98,16 @@ namespace selteDor.Tests
         {
             App.Start();
             Assert.DoesNotContain("Logout", App.Do("tap backButton"));
-            GlobalVariables.userName = "ana@mail.example";
-            GlobalVariables.userPassword = "secret";
-            Assert.Contains("activity selteDor.Activities.HomePage", Menu("Logout"));
+            App.Do("tap relItalian");
+            App.Do("type loginEmail ana@mail.example");
+            App.Do("type loginPassword secret");
+            App.Do("tap loginButton");
+            App.Do("tap \"OK\"");
+            App.Do("back");
+            Assert.Contains("Logout", App.Do("tap backButton"));
+            Assert.Contains("activity selteDor.Activities.HomePage", App.Do("tap \"Logout\""));
             Assert.Equal("", GlobalVariables.userName + GlobalVariables.userPassword);
+            Assert.DoesNotContain("Logout", App.Do("tap backButton"));
         }
 
         [Fact]

@@ -820,61 +820,11 @@ namespace selteDor.Activities.Hotel
 
 
 
-                        // Child ages come from a separate global array for each of the first four
-                        // rooms, picked by room index. Only the labels "Child 1" and "Child 2" are
-                        // matched, so only two ages per room are read. A child in a fifth room, or
-                        // a third child, gets no age from here.
+                        // A child's age is the one the search asked for that child of the room;
+                        // the room's adults come before its children.
                         if (pax.GuestType == WSHotelGuestType.Child)
                         {
-                            if (i == 0)
-                            {
-                                // For the first room, an age is only assigned when
-                                // number_of_children is exactly 1.
-                                if (GlobalVariables.number_of_children == 1)
-                                {
-                                    if (typeofguest.Text.Contains("Child 1"))
-                                    {
-                                        pax.Age = GlobalVariables.child_ages[0];
-                                    }
-                                    else if (typeofguest.Text.Contains("Child 2"))
-                                    {
-                                        pax.Age = GlobalVariables.child_ages[1];
-                                    }
-                                }
-                            }
-                            else if (i == 1)
-                            {
-                                if (typeofguest.Text.Contains("Child 1"))
-                                {
-                                    pax.Age = GlobalVariables.child_ages_2[0];
-                                }
-                                else if (typeofguest.Text.Contains("Child 2"))
-                                {
-                                    pax.Age = GlobalVariables.child_ages_2[1];
-                                }
-                            }
-                            else if (i == 2)
-                            {
-                                if (typeofguest.Text.Contains("Child 1"))
-                                {
-                                    pax.Age = GlobalVariables.child_ages_3[0];
-                                }
-                                else if (typeofguest.Text.Contains("Child 2"))
-                                {
-                                    pax.Age = GlobalVariables.child_ages_3[1];
-                                }
-                            }
-                            else if (i == 3)
-                            {
-                                if (typeofguest.Text.Contains("Child 1"))
-                                {
-                                    pax.Age = GlobalVariables.child_ages_4[0];
-                                }
-                                else if (typeofguest.Text.Contains("Child 2"))
-                                {
-                                    pax.Age = GlobalVariables.child_ages_4[1];
-                                }
-                            }
+                            pax.Age = GlobalVariables.hReq.RoomGuest[i].ChildAge[j - 2 - GlobalVariables.hReq.RoomGuest[i].NoOfAdults];
                         }
                         // Room 0, position 2 is always the lead guest, the only block that carries
                         // the phone, e-mail and country tables. Its table order is name (1), phone

@@ -285,9 +285,9 @@ namespace selteDor.Activities.Hotel
             {
                 for (int i = 0; i < GlobalVariables.SelectedRoomDetails.Length; i++)
                 {
-                    SelectedRoomDetails[j] = GlobalVariables.RoomDetails[i];
-                    pp.RoomTypeCode[j] = GlobalVariables.RoomDetails[i].RoomTypeCode;
-                    pp.RatePlanCode[j] = GlobalVariables.RoomDetails[i].RatePlanCode;
+                    SelectedRoomDetails[j] = GlobalVariables.SelectedRoomDetails[i];
+                    pp.RoomTypeCode[j] = GlobalVariables.SelectedRoomDetails[i].RoomTypeCode;
+                    pp.RatePlanCode[j] = GlobalVariables.SelectedRoomDetails[i].RatePlanCode;
                 }
             }
 
@@ -513,7 +513,7 @@ namespace selteDor.Activities.Hotel
 				bRequest.HotelCode = bRequest.HotelCode.Trim(new char[] { '#' });
 			}
 
-			bRequest.RoomDetails = GlobalVariables.RoomDetails;
+			bRequest.RoomDetails = GlobalVariables.SelectedRoomDetails;
 
 			bRequest.PaymentInfo = new WSPaymentInformation();
 			// The amount is taken from the display text. With two or more lines, the second line

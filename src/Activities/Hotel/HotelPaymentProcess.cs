@@ -489,7 +489,7 @@ namespace selteDor.Activities.Hotel
                     pbUpdateRequest.BookingStatus = ITimesHotelBookingStatus.Failed;
 
                 pbUpdateRequest.Remarks = "penging hotel queue entry, after Book call." + updateString;
-                if (addHBResponse != null && addHBResponse.Status != null && addHBResponse.Status.StatusCode.Equals("1"))
+                if (addHBResponse != null && addHBResponse.Status != null && addHBResponse.Status.StatusCode.Equals("01"))
                 {
                     pbUpdateRequest.BookingStatus = ITimesHotelBookingStatus.Moved;
                 }

@@ -216,7 +216,7 @@ namespace selteDor.Activities.Hotel
             }
             hotelapi.AuthenticationDataValue = authData;
 
-            HotelPaymentProcess hp = new HotelPaymentProcess();
+            HotelPaymentProcess hp = context;
             WSAddHotelBookingResponse addHotelBookingResponse = null;
             try
             {

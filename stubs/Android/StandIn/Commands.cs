@@ -182,6 +182,11 @@ namespace StandIn
                     As<TextView>(view, id, "a text field").EnterText(Unquote(arg));
                     return false;
                 case "pick":
+                    if (view is RatingBar stars)
+                    {
+                        stars.Rating = ParseIndex(arg);
+                        return false;
+                    }
                     var spinner = As<AbsSpinner>(view, id, "a spinner");
                     int item = ParseIndex(arg);
                     if (item >= spinner.Count)
