@@ -106,12 +106,19 @@ namespace Android.Widget
         public event EventHandler<TextChangedEventArgs> TextChanged;
         public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
 
-        /// <summary>The user types into the field (host call): it takes the focus, then its text is replaced.</summary>
+        /// <summary>
+        /// The user types into the field (host call): it takes the focus, then the text grows a key at a time to value
+        /// (going on from the text there when value begins with it, else from an emptied field), as a keyboard does.
+        /// </summary>
         public void EnterText(string value)
         {
             if (!IsFocused)
                 RequestFocus();
-            Text = value;
+            var typed = Text ?? "";
+            if (!value.StartsWith(typed, StringComparison.Ordinal))
+                Text = typed = "";
+            for (int i = typed.Length + 1; i <= value.Length; i++)
+                Text = value.Substring(0, i);
         }
 
         /// <summary>A tap on text with a clickable span (and LinkMovementMethod) runs the span's OnClick; else as View.Tap.</summary>

@@ -18,7 +18,7 @@ namespace StandIn
     /// </summary>
     public static class Commands
     {
-        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | pick ID N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | back | start CLASS | quit";
+        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | pick ID N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | check ID N | back | start CLASS | quit";
 
         static List<string> shown = new List<string>();
         static Activity shownActivity;
@@ -207,6 +207,17 @@ namespace StandIn
                     select.Invoke(view, new object[] { date });
                     return false;
                 default:
+                    if (arg.Length > 0)
+                    {
+                        // check ID N: the check box in row N of a list.
+                        var rows = As<AdapterView>(view, id, "a list");
+                        int n = ParseIndex(arg);
+                        if (n >= rows.Count)
+                            throw new CommandError(id + " has " + rows.Count + " rows");
+                        view = All(rows.GetRowView(n)).OfType<CompoundButton>().FirstOrDefault();
+                        if (view == null)
+                            throw new CommandError("row " + n + " of " + id + " has no check box");
+                    }
                     As<CompoundButton>(view, id, "a check box or radio button").PerformClick();
                     return false;
             }
