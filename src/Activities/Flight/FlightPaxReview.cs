@@ -29,7 +29,7 @@ namespace selteDor.Activities.Flight
         public int totalPax = GlobalVariables.adultCount + GlobalVariables.childCount + GlobalVariables.infantCount;
         public WSPassenger[] paxList;
         public WSSearchResponse response;
-        public WSResult result, SelectedRes=new WSResult();
+        public WSResult result, SelectedRes;
         public WSSegment segment, returnSegment;
         public int selectedResult;
         private ProgressDialog dialog;
@@ -40,9 +40,9 @@ namespace selteDor.Activities.Flight
         /// <summary>
         /// Order id for the pending-booking and booking-detail records. Random.Next's upper bound
         /// is exclusive, so the range is 1 to 2147483646. A new value is drawn per activity
-        /// instance and shared by every record this instance writes.
+        /// instance and kept in GlobalVariables.orderId, which the payment screen uses too.
         /// </summary>
-        private string orderId = new Random().Next(1, 2147483647).ToString();
+        private string orderId = GlobalVariables.orderId = new Random().Next(1, 2147483647).ToString();
         private WSUserPreference preference;
         private decimal totalAmountAfterCreditCard;
         private WSAddPendingBookingRequest pbRequest = null;
@@ -118,7 +118,7 @@ namespace selteDor.Activities.Flight
             // the loops below therefore also change the passengers later sent in the booking
             // request.
             this.paxList = GlobalVariables.bookRequest.Passenger;
-            this.result = GlobalVariables.fSelectedResult;
+            this.result = this.SelectedRes = GlobalVariables.fSelectedResult;
             WSSegment[] segments = GlobalVariables.fSelectedResult.Segment;
             this.segment = segments[0];
             // These locals shadow the field of the same name. Only this.returnSegment is read
@@ -932,11 +932,9 @@ namespace selteDor.Activities.Flight
                         this.wsBookReq.SessionId = GlobalVariables.bookRequest.SessionId;
                         this.wsBookReq.Source = GlobalVariables.fSelectedResult.Source;
                         this.wsBookReq.BookTypeId = BookingTypeId.Android;
+                        this.wsBookReq.IsLcc = GlobalVariables.fSelectedResult.IsLcc;
                         if (GlobalVariables.fSelectedResult.Source == BookingSource.TBOAir)
                         {
-                            // Taken from SelectedRes, the field created in its declaration. It is
-                            // not taken from GlobalVariables.fSelectedResult like the fields
-                            // above.
                             this.wsBookReq.TboAirBookingSourceId = SelectedRes.TboAirBookingSourceId;
                             this.wsBookReq.TboAirSessionId = SelectedRes.TboAirSessionId;
                         }
@@ -977,7 +975,6 @@ namespace selteDor.Activities.Flight
                         {
                             if (GlobalVariables.ots.IsPaymentGetewayOn)
                             {
-                                new PaymentProcess();
                                 Intent payment = new Intent(this, typeof(PaymentProcess));
                                 this.StartActivity(payment);
                                 OverridePendingTransition(Resource.Animation.push_right_in, Resource.Animation.push_right_out);

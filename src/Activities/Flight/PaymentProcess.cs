@@ -41,7 +41,6 @@ namespace selteDor.Activities.Flight
         private WebView webView;
         public string paymentId = string.Empty;
         private string paymentMessage = string.Empty;
-        public string orderId = string.Empty;
         private string paymentGateway = string.Empty;
         public string flAmount = string.Empty;
         public string referenceId = string.Empty;
@@ -94,8 +93,8 @@ namespace selteDor.Activities.Flight
 
                     wsBook = new WSBookRequest();
                     wsBook = selteDor.App_Code.GlobalVariables.bookRequest;
-                    // The new order number goes into GlobalVariables and the OrderId parameter of
-                    // the URL.
+                    // The new order number goes into GlobalVariables, read by the pending booking,
+                    // the OrderId parameter of the URL and the ticket.
                     selteDor.App_Code.GlobalVariables.orderId = NextOrderNumber().ToString();
                     pbRequest = new WSAddPendingBookingRequest();
                     pbResponse = new WSAddPendingBookingResponse();
@@ -311,7 +310,7 @@ namespace selteDor.Activities.Flight
                 pbRequest.BookingStatus = ITimesBookingStatus.Failed;
             }
             pbRequest.Remarks = "";
-            pbRequest.OrderId = orderId;
+            pbRequest.OrderId = selteDor.App_Code.GlobalVariables.orderId;
             pbRequest.PaymentStatus = PaymentStatus.InProcess;
             AuthenticationData authenticationDataValue = new AuthenticationData();
             BookingAPI bookingAPIService = new BookingAPI();

@@ -204,7 +204,6 @@ namespace selteDor.Activities.Flight
                         try
                         {
                             request.BookTypeId = selteDor.LorraLor.BookingTypeId.Android;
-                            api.Ticket(request);
                             api.TicketCompleted += HandleTicketCompleted;
                             api.TicketAsync(request);
                         }

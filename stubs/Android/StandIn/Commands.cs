@@ -18,7 +18,7 @@ namespace StandIn
     /// </summary>
     public static class Commands
     {
-        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | pick ID N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | check ID N | back | start CLASS | quit";
+        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | type \"HINT\" TEXT | pick ID N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | check ID N | back | start CLASS | quit";
 
         static List<string> shown = new List<string>();
         static Activity shownActivity;
@@ -118,6 +118,20 @@ namespace StandIn
                     }
                     break;
                 case "type":
+                    if (rest.StartsWith("\""))
+                    {
+                        // type "HINT" TEXT: the field showing that hint, for fields made in code without an id.
+                        int close = rest.IndexOf('"', 1);
+                        if (close < 0)
+                            throw new CommandError("type \"HINT\" TEXT needs the closing quote");
+                        var hint = rest.Substring(1, close - 1);
+                        var field = Roots().SelectMany(All).OfType<TextView>().FirstOrDefault(v => v.IsShown && v.Hint == hint);
+                        if (field == null)
+                            throw new CommandError("no field with the hint \"" + hint + "\" on this screen");
+                        field.EnterText(Unquote(rest.Substring(close + 1).Trim()));
+                        return false;
+                    }
+                    break;
                 case "pick":
                 case "date":
                 case "check":
@@ -257,7 +271,11 @@ namespace StandIn
                         }
                     }
                 }
-                var view = Roots().SelectMany(All).OfType<TextView>().FirstOrDefault(v => v.IsShown && reads(v.Text));
+                // A button or field reading TEXT, then an empty field showing it as its hint, then any view reading it.
+                var shown = Roots().SelectMany(All).OfType<TextView>().Where(v => v.IsShown).ToList();
+                var view = shown.FirstOrDefault(v => v.Clickable && reads(v.Text))
+                    ?? shown.FirstOrDefault(v => string.IsNullOrEmpty(v.Text) && reads(v.Hint))
+                    ?? shown.FirstOrDefault(v => reads(v.Text));
                 if (view != null)
                 {
                     if (!view.Enabled)
@@ -269,6 +287,7 @@ namespace StandIn
             throw new CommandError("nothing on screen reads \"" + text + "\"");
         }
 
+        /// <summary>The view with that Resource.Id name: in the current activity, then in the dialogs showing (top first); a visible one before a hidden one.</summary>
         /// <summary>The view with that Resource.Id name: in the current activity, then in the dialogs showing (top first); a visible one before a hidden one.</summary>
         static View Find(string name)
         {
