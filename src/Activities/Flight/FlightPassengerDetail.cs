@@ -2279,7 +2279,7 @@ namespace selteDor.Activities.Flight
                     try
                     {
                         DateTime convDate = new DateTime(y, m, d);
-                        DateTime currDate = System.Convert.ToDateTime(GlobalVariables.currentDate1);
+                        DateTime currDate = DateTime.ParseExact(GlobalVariables.currentDate1, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                         // The expiry must fall strictly after the date in
                         // GlobalVariables.currentDate1. An expiry on that same day fails.
                         if (convDate.Date > currDate)

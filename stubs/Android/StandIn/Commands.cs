@@ -18,7 +18,7 @@ namespace StandIn
     /// </summary>
     public static class Commands
     {
-        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | type \"HINT\" TEXT | pick ID N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | check ID N | back | start CLASS | quit";
+        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | type \"HINT\" TEXT | pick ID N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | check ID N | check \"TEXT\" | back | start CLASS | quit";
 
         static List<string> shown = new List<string>();
         static Activity shownActivity;
@@ -134,7 +134,19 @@ namespace StandIn
                     break;
                 case "pick":
                 case "date":
+                    break;
                 case "check":
+                    if (rest.StartsWith("\""))
+                    {
+                        // check "TEXT": the check box beside a view reading TEXT, for boxes made in code without an id.
+                        var text = Unquote(rest);
+                        var label = Roots().SelectMany(All).OfType<TextView>().FirstOrDefault(v => v.IsShown && !(v is CompoundButton) && v.Text != null && v.Text.Trim() == text.Trim());
+                        var box = label == null ? null : All((View)label.Parent).OfType<CompoundButton>().FirstOrDefault(v => v.IsShown);
+                        if (box == null)
+                            throw new CommandError("no check box beside \"" + text + "\" on this screen");
+                        box.PerformClick();
+                        return false;
+                    }
                     break;
                 default:
                     throw new CommandError("unknown command '" + verb + "' (" + Syntax + ")");

@@ -124,7 +124,7 @@ namespace StandIn
             if (name != null)
                 parts.Add(name);
             parts.Add(view.GetType().Name);
-            bool show = name != null || view is AdapterView || view is DatePicker || view is WebView;
+            bool show = name != null || view is AdapterView || view is DatePicker || view is WebView || view is CompoundButton;
             var text = view as TextView;
             if (text != null)
             {
