@@ -1,4 +1,4 @@
-// Stand-in for the agency's servers: `services.exe PORT` serves them on this machine until its input ends or it is killed.
+// Stand-in for the agency's servers: `services.exe PORT` serves them on this machine until it is killed.
 using System;
 using System.Threading;
 
