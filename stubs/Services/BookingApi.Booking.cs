@@ -31,7 +31,7 @@ namespace StandIn.Services
         {
             if (!KnownAgency() || fareRuleRequest == null || fareRuleRequest.FareRules == null)
                 return new WSFareRuleResponse { FareRules = new WSFareRule[0], Status = new WSStatus { StatusCode = "02", Description = "Invalid request." } };
-            var rules = Rows("fare-rules.txt");
+            var rules = server.Rows("fare-rules.txt");
             foreach (var f in fareRuleRequest.FareRules)
             {
                 var fareClass = (f.FareBasisCode ?? "").Split('-').Last();
@@ -207,7 +207,7 @@ namespace StandIn.Services
         bool Price(WSSegment[] segments, WSPassenger[] passengers, out decimal baseFare, out decimal tax)
         {
             baseFare = tax = 0;
-            var schedule = Rows("schedule.txt");
+            var schedule = server.Rows("schedule.txt");
             decimal adult = 0, each = 0;
             foreach (var s in segments)
             {

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using selteDor.LorraLor;
 
@@ -10,14 +9,6 @@ namespace StandIn.Services
 {
     public partial class BookingApi
     {
-        /// <summary>The rows of a tab-separated data file, without its '#' comment lines.</summary>
-        string[][] Rows(string file)
-        {
-            return File.ReadAllLines(Path.Combine(server.DataDir, file))
-                .Where(l => l.Trim().Length > 0 && !l.StartsWith("#"))
-                .Select(l => l.Split('\t')).ToArray();
-        }
-
         /// <summary>Airports whose code, city or airport name starts with what was typed (any case), as "City, Country, Airport (CODE)".</summary>
         public WSAirportListResponse GetAirportList(WSAirport airport)
         {
@@ -27,7 +18,7 @@ namespace StandIn.Services
                 && value.Split(' ').Concat(new[] { value }).Any(w => w.StartsWith(typed.Trim(), StringComparison.OrdinalIgnoreCase));
             return new WSAirportListResponse
             {
-                AirportList = Rows("airports.txt")
+                AirportList = server.Rows("airports.txt")
                     .Where(a => starts(a[0], airport.AirportCode) || starts(a[1], airport.CityCode) || starts(a[2], airport.CityName) || starts(a[4], airport.CityName))
                     .Select(a => a[2] + ", " + a[3] + ", " + a[4] + " (" + a[0] + ")").ToArray()
             };
@@ -41,7 +32,7 @@ namespace StandIn.Services
             var pattern = "^" + System.Text.RegularExpressions.Regex.Escape(airlineCode ?? "%").Replace("%", ".*") + "$";
             return new WSAirlineListResponse
             {
-                AirlineList = Rows("airlines.txt")
+                AirlineList = server.Rows("airlines.txt")
                     .Where(a => System.Text.RegularExpressions.Regex.IsMatch(a[0], pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                     .Select(a => a[1] + " (" + a[0] + "), " + a[2]).ToArray()
             };
@@ -62,7 +53,7 @@ namespace StandIn.Services
             var carriers = (request.PreferredCarrier ?? "").Split('#');
             var blocked = Codes(carriers[0]);
             var preferred = carriers.Length > 1 ? Codes(carriers[1]) : new List<string>();
-            var flights = Rows("schedule.txt").Where(f => !blocked.Contains(f[0]) && (preferred.Count == 0 || preferred.Contains(f[0]))).ToList();
+            var flights = server.Rows("schedule.txt").Where(f => !blocked.Contains(f[0]) && (preferred.Count == 0 || preferred.Contains(f[0]))).ToList();
             int cabin = 7 + (int)request.CabinClass;
 
             var outbound = Itineraries(flights, request.Origin, request.Destination, request.DepartureDate.Date, cabin);
@@ -76,8 +67,8 @@ namespace StandIn.Services
             if (trips.Count == 0)
                 return response;
 
-            var airlines = Rows("airlines.txt").ToDictionary(a => a[0]);
-            var airports = Rows("airports.txt").ToDictionary(a => a[0]);
+            var airlines = server.Rows("airlines.txt").ToDictionary(a => a[0]);
+            var airports = server.Rows("airports.txt").ToDictionary(a => a[0]);
             response.Result = trips.Select((t, n) =>
             {
                 var airline = airlines[t.Out[0][0]];

@@ -2,9 +2,7 @@
 // flight schedule with statuses from data files, answered for the agency's flight-status login.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using selteDor.FlightTrackerService;
 using Airlines = selteDor.FlightTrackerAirlineService;
 
@@ -19,22 +17,10 @@ namespace StandIn.Services
             this.server = server;
         }
 
-        /// <summary>Tab-separated rows of a data file ('#' starts a comment line).</summary>
-        string[][] Rows(string file)
-        {
-            return File.ReadAllLines(Path.Combine(server.DataDir, file)).Where(l => l.Length > 0 && !l.StartsWith("#"))
-                .Select(l => l.Split('\t')).ToArray();
-        }
-
         /// <summary>True when the login is the agency's flight-status login (fStatus... in the agency's settings).</summary>
         bool KnownLogin(string accountId, string userId, string password)
         {
-            selteDor.LorraLor.WSMobileSetting settings;
-            using (var r = File.OpenRead(Path.Combine(server.DataDir, "MobileSetting.xml")))
-                settings = (selteDor.LorraLor.WSMobileSetting)new XmlSerializer(typeof(selteDor.LorraLor.WSMobileSetting), "http://192.168.0.170/TT/BookingAPI").Deserialize(r);
-            var values = settings.OtherSetting.Split(new[] { "##" }, StringSplitOptions.None)
-                .ToDictionary(s => s.Substring(0, s.IndexOf('=')), s => s.Substring(s.IndexOf('=') + 1));
-            return accountId == values["fStatusAccountId"] && userId == values["fStatusUserId"] && password == values["fStatusPassword"];
+            return accountId == server.Setting("fStatusAccountId") && userId == server.Setting("fStatusUserId") && password == server.Setting("fStatusPassword");
         }
 
         public Airlines.AirlineGetAirlinesResponse AirlineGetAirlinesOperation(Airlines.AirlineGetAirlinesRequest request)
@@ -43,7 +29,7 @@ namespace StandIn.Services
             if (login == null || !KnownLogin(login.AccountId, login.UserId, login.Password))
                 return new Airlines.AirlineGetAirlinesResponse { Error = new Airlines.Error { MajorCode = "4" } };
             var match = request.AirlineGetAirlinesInfo?.SpecificationMatching?.MatchString ?? "";
-            var airlines = Rows("status-airlines.txt")
+            var airlines = server.Rows("status-airlines.txt")
                 .Where(r => r[0].StartsWith(match, StringComparison.OrdinalIgnoreCase) || r[1].IndexOf(match, StringComparison.OrdinalIgnoreCase) >= 0)
                 .Select(r => new Airlines.Airline { AirlineCode = r[0], Name = r[1], IATACode = r[2], ICAOCode = r[3] }).ToArray();
             return new Airlines.AirlineGetAirlinesResponse { Airline = airlines.Length > 0 ? airlines : null };
@@ -62,10 +48,10 @@ namespace StandIn.Services
             var range = info.SpecificationDateRange ?? new SpecificationDateRange();
             var from = range.DepartureDateTimeMinSpecified ? range.DepartureDateTimeMin : range.ArrivalDateTimeMinSpecified ? range.ArrivalDateTimeMin : DateTime.Today;
             var to = range.DepartureDateTimeMaxSpecified ? range.DepartureDateTimeMax : range.ArrivalDateTimeMaxSpecified ? range.ArrivalDateTimeMax : from.AddDays(1);
-            var names = Rows("status-airlines.txt").ToDictionary(r => r[0], r => r[1]);
+            var names = server.Rows("status-airlines.txt").ToDictionary(r => r[0], r => r[1]);
             var found = new List<FlightHistory>();
             for (var day = from.Date.AddDays(-1); day <= to.Date; day = day.AddDays(1))
-                foreach (var r in Rows("status-flights.txt"))
+                foreach (var r in server.Rows("status-flights.txt"))
                 {
                     var f = Record(r, day, names);
                     if ((info.SpecificationFlight == null || info.SpecificationFlight.Any(s => string.Equals(s.Airline?.AirlineCode, f.Airline.AirlineCode, StringComparison.OrdinalIgnoreCase) && (s.FlightNumber == null || s.FlightNumber == f.FlightNumber)))

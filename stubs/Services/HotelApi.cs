@@ -2,9 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using selteDor.BeltaraHotelService;
 
 namespace StandIn.Services
@@ -28,24 +26,17 @@ namespace StandIn.Services
             this.server = server;
         }
 
-        string[] Lines(string file)
-        {
-            return File.ReadAllLines(Path.Combine(server.DataDir, file)).Where(l => l.Length > 0 && !l.StartsWith("#")).ToArray();
-        }
-
         /// <summary>The hotels of the data (hotels.xml), each with its city, source, currency and details.</summary>
         List<WSHotelResult> Hotels()
         {
-            using (var r = File.OpenRead(Path.Combine(server.DataDir, "hotels.xml")))
-                return ((WSHotelResult[])new XmlSerializer(typeof(WSHotelResult[]), "http://BeltaraTravel/HotelBookingApi").Deserialize(r)).ToList();
+            return server.Load<WSHotelResult[]>("hotels.xml", "http://BeltaraTravel/HotelBookingApi").ToList();
         }
 
         /// <summary>True when the call's header names the agency of the data, by account code or by site name.</summary>
         bool KnownAgency()
         {
             var h = SoapService.Header as AuthenticationData;
-            var agency = File.ReadAllLines(Path.Combine(server.DataDir, "agency.txt"));
-            return h != null && (h.AccountCode != null ? h.AccountCode == agency[0] : h.SiteName == agency[1]);
+            return h != null && server.KnownAgency(h.AccountCode, h.SiteName);
         }
 
         /// <summary>Cities whose name contains the text asked, as "code|City|Country".</summary>
@@ -56,7 +47,7 @@ namespace StandIn.Services
             var text = (request.CityName ?? "").Trim();
             return new WSIPhoneHotelCityListResponse
             {
-                HotelCityList = Lines("hotel-cities.txt").Where(c => c.Split('|')[1].IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToArray(),
+                HotelCityList = server.Rows("hotel-cities.txt").Select(r => r[0]).Where(c => c.Split('|')[1].IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToArray(),
                 Status = new WSStatus { StatusCode = "01" }
             };
         }
@@ -126,7 +117,7 @@ namespace StandIn.Services
                 o.RoomTypeCode == request.RoomTypeCode[0] && o.RatePlanCode == request.RatePlanCode[0]);
             if (option == null)
                 return new WSGetCancellationPolicyResponse();
-            var room = Lines("hotel-rooms.txt").Select(l => l.Split('\t')).First(f => f[0] == result.HotelInfo.HotelCode && f[1] == option.RoomTypeCode);
+            var room = server.Rows("hotel-rooms.txt").First(f => f[0] == result.HotelInfo.HotelCode && f[1] == option.RoomTypeCode);
             var deadline = search.CheckInDate.Date.AddDays(-int.Parse(room[8]));
             var currency = option.RoomRate.AgentCurrency + " ";
             var stay = currency + Total(option).ToString("N2", CultureInfo.InvariantCulture);
@@ -155,7 +146,7 @@ namespace StandIn.Services
         WSHotelRoomsDetails[] Options(string hotelCode, string currency, WSHotelSearchRequest request)
         {
             int nights = (request.CheckOutDate.Date - request.CheckInDate.Date).Days;
-            var types = Lines("hotel-rooms.txt").Select(l => l.Split('\t')).Where(f => f[0] == hotelCode).ToList();
+            var types = server.Rows("hotel-rooms.txt").Where(f => f[0] == hotelCode).ToList();
             var options = new List<WSHotelRoomsDetails>();
             for (int room = 1; room <= request.NoOfRooms; room++)
             {

@@ -1,8 +1,6 @@
 // Stand-in for the agency's servers: the PackageApi operations, working on the data files and the stored state.
 using System;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using selteDor.PackageService;
 
 namespace StandIn.Services
@@ -19,20 +17,18 @@ namespace StandIn.Services
         /// <summary>PackageThemes.txt: theme id, name, and the deal ids of its packages (comma-separated), tab-separated.</summary>
         string[][] Themes()
         {
-            return File.ReadAllLines(Path.Combine(server.DataDir, "PackageThemes.txt")).Where(l => l.Length > 0 && !l.StartsWith("#"))
-                .Select(l => l.Split('\t')).ToArray();
+            return server.Rows("PackageThemes.txt");
         }
 
         HolidayPackage[] Packages()
         {
-            using (var r = File.OpenRead(Path.Combine(server.DataDir, "Packages.xml")))
-                return (HolidayPackage[])new XmlSerializer(typeof(HolidayPackage[]), "http://tempuri.org/").Deserialize(r);
+            return server.Load<HolidayPackage[]>("Packages.xml", "http://tempuri.org/");
         }
 
         /// <summary>True when the request carries the agency's account code.</summary>
         bool KnownAgency(AuthenticationData credentials)
         {
-            return credentials != null && credentials.AccountCode == File.ReadAllLines(Path.Combine(server.DataDir, "agency.txt"))[0];
+            return credentials != null && server.KnownAgency(credentials.AccountCode, null);
         }
 
         /// <summary>Each theme as a package with the theme's id and name.</summary>

@@ -3,9 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
+using System.Xml.Serialization;
 
 namespace StandIn.Services
 {
@@ -61,6 +63,34 @@ namespace StandIn.Services
         public void Stop()
         {
             listener.Close();
+        }
+
+        /// <summary>The tab-separated rows of a data file, without its blank and '#' comment lines.</summary>
+        public string[][] Rows(string file)
+        {
+            return File.ReadAllLines(Path.Combine(DataDir, file)).Where(l => l.Trim().Length > 0 && !l.StartsWith("#"))
+                .Select(l => l.Split('\t')).ToArray();
+        }
+
+        /// <summary>A data file in XML, read with the serializer of the app's own type in the service's namespace.</summary>
+        public T Load<T>(string file, string ns)
+        {
+            using (var r = File.OpenRead(Path.Combine(DataDir, file)))
+                return (T)new XmlSerializer(typeof(T), ns).Deserialize(r);
+        }
+
+        /// <summary>A setting of the agency's OtherSetting string ("name=value##...") in MobileSetting.xml.</summary>
+        public string Setting(string name)
+        {
+            return Load<selteDor.LorraLor.WSMobileSetting>("MobileSetting.xml", "http://192.168.0.170/TT/BookingAPI").OtherSetting
+                .Split(new[] { "##" }, StringSplitOptions.None).First(s => s.StartsWith(name + "=")).Substring(name.Length + 1);
+        }
+
+        /// <summary>True when a call names the agency of the data (agency.txt: account code, site name), by account code or by site name.</summary>
+        public bool KnownAgency(string accountCode, string siteName)
+        {
+            var agency = File.ReadAllLines(Path.Combine(DataDir, "agency.txt"));
+            return accountCode != null ? accountCode == agency[0] : siteName == agency[1];
         }
 
         /// <summary>Appends one e-mail to the outbox.</summary>

@@ -1,10 +1,8 @@
 // Stand-in for the weather API the agency's settings name (weatherApiUrl): current conditions and a forecast a day in JSON.
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Xml.Serialization;
 
 namespace StandIn.Services
 {
@@ -20,22 +18,6 @@ namespace StandIn.Services
         public WeatherApi(Server server)
         {
             this.server = server;
-        }
-
-        string[][] Rows(string file)
-        {
-            return File.ReadAllLines(Path.Combine(server.DataDir, file)).Where(l => l.Length > 0 && !l.StartsWith("#"))
-                .Select(l => l.Split('\t')).ToArray();
-        }
-
-        /// <summary>A setting of MobileSetting.xml's OtherSetting ("name=value##...").</summary>
-        string Setting(string name)
-        {
-            selteDor.LorraLor.WSMobileSetting settings;
-            using (var r = File.OpenRead(Path.Combine(server.DataDir, "MobileSetting.xml")))
-                settings = (selteDor.LorraLor.WSMobileSetting)new XmlSerializer(typeof(selteDor.LorraLor.WSMobileSetting), "http://192.168.0.170/TT/BookingAPI").Deserialize(r);
-            return settings.OtherSetting.Split(new[] { "##" }, StringSplitOptions.None)
-                .First(s => s.StartsWith(name + "=")).Substring(name.Length + 1);
         }
 
         static string Json(string value)
@@ -66,7 +48,7 @@ namespace StandIn.Services
         public Server.Page Forecast(HttpListenerRequest request, string body)
         {
             var page = new Server.Page { ContentType = "application/json; charset=utf-8" };
-            if (request.QueryString["key"] != Setting("weatherApiKey"))
+            if (request.QueryString["key"] != server.Setting("weatherApiKey"))
             {
                 page.Status = 403;
                 page.Body = Error("API key is invalid.");
@@ -77,7 +59,7 @@ namespace StandIn.Services
             int.TryParse(request.QueryString["num_of_days"], out days);
             Func<string[], bool> place = r => q.Length == 2 && string.Equals(r[0], q[0], StringComparison.OrdinalIgnoreCase)
                 && string.Equals(r[1], q[1], StringComparison.OrdinalIgnoreCase);
-            var now = Rows("weather-now.txt").FirstOrDefault(place);
+            var now = server.Rows("weather-now.txt").FirstOrDefault(place);
             if (now == null)
             {
                 page.Body = Error("Unable to find any matching weather location to the query submitted!");
@@ -86,7 +68,7 @@ namespace StandIn.Services
             var current = "{\"temp_C\":" + Json(now[4]) + ",\"temp_F\":" + Json(F(now[4])) + ",\"weatherIconUrl\":" + Icon(now[2])
                 + ",\"windspeedMiles\":" + Json(Miles(now[5])) + ",\"windspeedKmph\":" + Json(now[5]) + ",\"winddir16Point\":" + Json(now[6])
                 + ",\"weatherDesc\":[{\"value\":" + Json(now[3]) + "}],\"humidity\":" + Json(now[7]) + "}";
-            var weather = Rows("weather-days.txt").Where(r => place(r) && int.Parse(r[2]) <= days).Select(r =>
+            var weather = server.Rows("weather-days.txt").Where(r => place(r) && int.Parse(r[2]) <= days).Select(r =>
                 "{\"date\":" + Json(DateTime.Today.AddDays(int.Parse(r[2]) - 1).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture))
                 + ",\"tempMaxC\":" + Json(r[5]) + ",\"tempMaxF\":" + Json(F(r[5])) + ",\"tempMinC\":" + Json(r[6]) + ",\"tempMinF\":" + Json(F(r[6]))
                 + ",\"weatherIconUrl\":" + Icon(r[3]) + ",\"windspeedMiles\":" + Json(Miles(r[7])) + ",\"windspeedKmph\":" + Json(r[7])
