@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using Android.Views;
 using StandIn;
 using StandIn.Services;
 using Xunit;
@@ -39,6 +42,32 @@ namespace selteDor.Tests
             Device.Online = online;
             Device.Start(typeof(selteDor.Activities.HomePageStarter));
             return Screen.Render();
+        }
+
+        /// <summary>Every view of the current screen's content, for fields and boxes made in code without ids.</summary>
+        public static IEnumerable<View> Views()
+        {
+            return All(Device.Current.Window.ContentView);
+        }
+
+        static IEnumerable<View> All(View view)
+        {
+            var group = view as ViewGroup;
+            return new[] { view }.Concat(group == null ? new View[0] : group.Children.SelectMany(All));
+        }
+
+        /// <summary>A device command with the payment gateway answering paid, which only a test may make it do.</summary>
+        public static string Paid(string command)
+        {
+            Gateway.AnswerPaid = true;
+            try
+            {
+                return Do(command);
+            }
+            finally
+            {
+                Gateway.AnswerPaid = false;
+            }
         }
 
         /// <summary>One device command, as the device exe runs it; returns what changed.</summary>

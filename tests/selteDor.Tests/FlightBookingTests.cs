@@ -27,16 +27,10 @@ namespace selteDor.Tests
             return App.Do("tap listView1 0");
         }
 
-        static IEnumerable<View> All(View view)
-        {
-            var group = view as ViewGroup;
-            return new[] { view }.Concat(group == null ? new View[0] : group.Children.SelectMany(All));
-        }
-
         /// <summary>The n-th field showing that hint (the form's fields are made in code, without ids): typed into, or tapped and its date picked.</summary>
         static void Field(string hint, string text, int n = 0)
         {
-            var field = All(Device.Current.Window.ContentView).OfType<EditText>().Where(v => v.Hint == hint).ElementAt(n);
+            var field = App.Views().OfType<EditText>().Where(v => v.Hint == hint).ElementAt(n);
             if (field.Focusable)
             {
                 field.EnterText(text);
@@ -60,7 +54,7 @@ namespace selteDor.Tests
             Field("E-mail", email);
             Field("Mobile Number", mobile);
             Field("Address", address);
-            if (All(Device.Current.Window.ContentView).OfType<EditText>().First(v => v.Hint == "Country").Text == "")
+            if (App.Views().OfType<EditText>().First(v => v.Hint == "Country").Text == "")
             {
                 Field("Country", null);
                 App.Do("type txDepatrue qat");
@@ -74,7 +68,7 @@ namespace selteDor.Tests
             Form();
             Lead();
             var screen = App.Do("tap btnBook");
-            All(Device.Current.Window.ContentView).OfType<CheckBox>().Single().PerformClick();
+            App.Views().OfType<CheckBox>().Single().PerformClick();
             Device.WaitIdle();
             return screen;
         }
@@ -192,16 +186,7 @@ namespace selteDor.Tests
         public void Gateway_APaidAnswerIssuesTheTicketRecordsAndMailsIt()
         {
             Review();
-            Gateway.AnswerPaid = true;
-            string screen;
-            try
-            {
-                screen = App.Do("tap buttonFlightReviewBook");
-            }
-            finally
-            {
-                Gateway.AnswerPaid = false;
-            }
+            var screen = App.Paid("tap buttonFlightReviewBook");
             Assert.Contains("selteDor.Activities.Flight.FlightBookingConfirmation", screen);
             var booking = Stored(screen);
             Assert.Contains(GlobalVariables.re.BookingId, BookingApi.Ticketed);

@@ -41,16 +41,10 @@ namespace selteDor.Tests
             App.Do("tap \"Superior Double\"");
         }
 
-        static IEnumerable<View> All(View view)
-        {
-            var group = view as ViewGroup;
-            return new[] { view }.Concat(group == null ? new View[0] : group.Children.SelectMany(All));
-        }
-
         /// <summary>Types into the n-th field of the form showing that hint (the form's fields have no ids).</summary>
         static void Type(string hint, string text, int n = 0)
         {
-            All(Device.Current.Window.ContentView).OfType<TextView>().Where(v => v.Hint == hint).ElementAt(n).EnterText(text);
+            App.Views().OfType<TextView>().Where(v => v.Hint == hint).ElementAt(n).EnterText(text);
             Device.WaitIdle();
         }
 
@@ -62,7 +56,7 @@ namespace selteDor.Tests
             Type("Code", code);
             Type("Mobile", mobile);
             Type("E-mail for the voucher", email);
-            All(Device.Current.Window.ContentView).OfType<EditText>().Single(v => v.Hint == "Country").Tap();
+            App.Views().OfType<EditText>().Single(v => v.Hint == "Country").Tap();
             Device.WaitIdle();
             App.Do("type txDepatrue qat");
             App.Do("tap lvCountry 0");
@@ -160,16 +154,7 @@ namespace selteDor.Tests
             Guests();
             Lead();
             App.Do("tap \"Submit\"");
-            Gateway.AnswerPaid = true;
-            string screen;
-            try
-            {
-                screen = App.Do("tap \"Pay Now\"");
-            }
-            finally
-            {
-                Gateway.AnswerPaid = false;
-            }
+            var screen = App.Paid("tap \"Pay Now\"");
             Assert.Contains("selteDor.Activities.Hotel.HotelConfirmation", screen);
             var pending = HotelApi.PendingBookings[GlobalVariables.pbHotelResponse.HotelQueueId];
             Assert.Equal(PaymentStatus.Accepted, pending.PaymentStatus);
