@@ -69,11 +69,13 @@ namespace StandIn.Services
         /// <summary>
         /// One schedule row on one day. Columns: airline, flight number, origin code and name, destination code and name,
         /// scheduled departure and arrival, actual departure and arrival (empty until reported), status, baggage claim.
+        /// The status and actual times describe today; a day after today has not flown: it is Scheduled, with no actual times.
         /// </summary>
         static FlightHistory Record(string[] r, DateTime day, Dictionary<string, string> airlineNames)
         {
             var departure = At(day, r[6]);
             var arrival = At(departure, r[7]);
+            var flown = day <= DateTime.Today;
             var f = new FlightHistory
             {
                 Airline = new Airline { AirlineCode = r[0], Name = airlineNames[r[0]] },
@@ -84,15 +86,15 @@ namespace StandIn.Services
                 ArrivalDate = arrival, ArrivalDateSpecified = true,
                 ScheduledGateDepartureDate = departure, ScheduledGateDepartureDateSpecified = true,
                 ScheduledGateArrivalDate = arrival, ScheduledGateArrivalDateSpecified = true,
-                Status = r[10],
+                Status = flown ? r[10] : "Scheduled",
                 BaggageClaim = r[11].Length > 0 ? r[11] : null,
             };
-            if (r[8].Length > 0)
+            if (flown && r[8].Length > 0)
             {
                 f.ActualGateDepartureDate = At(departure.AddHours(-6), r[8]);
                 f.ActualGateDepartureDateSpecified = true;
             }
-            if (r[9].Length > 0)
+            if (flown && r[9].Length > 0)
             {
                 f.ActualGateArrivalDate = At(arrival.AddHours(-6), r[9]);
                 f.ActualGateArrivalDateSpecified = true;

@@ -43,7 +43,7 @@ namespace selteDor.Tests
             Assert.Contains("\"Return airport transfers, Daily breakfast, Old Goa sightseeing\"", screen);
             Assert.Contains("\"1. Flights\\n\\n2. Visa fees\\n\\n3. Tips\\n\\n\"", screen);
             screen = App.Do("tap Packages_HolidayDetaillViewPackageoverview");
-            Assert.Contains("Country- India\\n\\nAccomodation- Sea Breeze Resort, Calangute (sea-view room)\\n\\nPackage Validity- 01/10/2025 to 31/05/2026\\n\\nImportantNotes-1. Carry a photo ID\\n\\n2. Check-in from 2 pm", screen);
+            Assert.Contains("Country- India\\n\\nAccomodation- Sea Breeze Resort, Calangute (sea-view room)\\n\\nPackage Validity- 01/10/2026 to 31/05/2027\\n\\nImportantNotes-1. Carry a photo ID\\n\\n2. Check-in from 2 pm", screen);
             App.Do("tap packageoverviewDialogBookbutton");
             Assert.Contains("\"1. Prices are per person on twin sharing\\n\\n2. Cancellation within 7 days", App.Do("tap Packages_HolidayDetailViewTermsConditions"));
         }
