@@ -98,11 +98,7 @@ namespace selteDor.Tests
         {
             App.Start();
             Assert.DoesNotContain("Logout", App.Do("tap backButton"));
-            App.Do("tap relItalian");
-            App.Do("type loginEmail ana@mail.example");
-            App.Do("type loginPassword secret");
-            App.Do("tap loginButton");
-            App.Do("tap \"OK\"");
+            MyTripTests.LogInAsAsha();
             App.Do("back");
             Assert.Contains("Logout", App.Do("tap backButton"));
             Assert.Contains("activity selteDor.Activities.HomePage", App.Do("tap \"Logout\""));

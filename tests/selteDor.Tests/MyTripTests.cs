@@ -47,7 +47,7 @@ namespace selteDor.Tests
         }
 
         /// <summary>Signs Asha up (or finds her signed up already) and logs in with the mailed password.</summary>
-        static string LogInAsAsha()
+        internal static string LogInAsAsha()
         {
             Open("relItalian");
             SignUp(Asha);
@@ -127,6 +127,8 @@ namespace selteDor.Tests
             App.Do("tap \"OK\"");
             Assert.Contains("Incorrect email or password.", LogIn(Asha, "wrong"));
             App.Do("tap \"OK\"");
+            App.Do("back");
+            Assert.Contains("activity selteDor.Activities.TripTools.MyTripTabs", App.Do("tap relItalian"));
             Open("relRussian");
             Assert.Contains("Please enter details.", App.Do("tap btnSubmit"));
             App.Do("tap \"OK\"");

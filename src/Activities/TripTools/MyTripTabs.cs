@@ -291,10 +291,6 @@ namespace selteDor.Activities.TripTools
                 {
                     authntication.UserName = emailLogIn.Text;
                     authntication.Password = password.Text;
-                    // Credentials are stored globally. The overflow menu uses them to decide
-                    // whether to show log out, and log out clears them again.
-                    selteDor.App_Code.GlobalVariables.userName = emailLogIn.Text;
-                    selteDor.App_Code.GlobalVariables.userPassword = password.Text;
                     authntication.AccountCode = GlobalVariables.accountCode;
                     bookingAPI.AuthenticationDataValue = authntication;
                     try
@@ -453,6 +449,10 @@ namespace selteDor.Activities.TripTools
 			      // only when the list is null.
 			      if(arg2.Result.Result != null)
 			       {
+			          // The server accepted the log-in: its credentials are stored globally. The
+			          // overflow menu uses them to decide whether to show log out, and log out clears them again.
+			          GlobalVariables.userName = ((BookingAPI)sender2).AuthenticationDataValue.UserName;
+			          GlobalVariables.userPassword = ((BookingAPI)sender2).AuthenticationDataValue.Password;
 			          GlobalVariables.bookingList  = new List<WSGetBookingResponse>();
                       GlobalVariables.bookingList = arg2.Result.Result.ToList<WSGetBookingResponse>();
 			          
