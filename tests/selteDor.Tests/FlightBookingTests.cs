@@ -15,8 +15,8 @@ namespace selteDor.Tests
     /// <summary>Flight booking: passenger form, fare rules, review, booking (pay later or by the gateway), confirmation.</summary>
     public class FlightBookingTests
     {
-        /// <summary>From the start to the passenger form of AI-865 Delhi-Mumbai (QAR 305 an adult), three days ahead.</summary>
-        static string Form(bool child = false)
+        /// <summary>From the start to the passenger form of AI-865 Delhi-Mumbai (QAR 305 an adult; row 1 is the low-cost 6E-2131), three days ahead.</summary>
+        static string Form(bool child = false, int row = 0)
         {
             App.Start();
             App.Do("tap relEnglish");
@@ -24,7 +24,7 @@ namespace selteDor.Tests
             if (child)
                 App.Do("tap ChildPlus");
             App.Do("tap flightSearchBtn");
-            return App.Do("tap listView1 0");
+            return App.Do("tap listView1 " + row);
         }
 
         /// <summary>The n-th field showing that hint (the form's fields are made in code, without ids): typed into, or tapped and its date picked.</summary>
@@ -63,9 +63,9 @@ namespace selteDor.Tests
         }
 
         /// <summary>The review of the lead passenger alone, the terms accepted.</summary>
-        static string Review()
+        static string Review(int row = 0)
         {
-            Form();
+            Form(row: row);
             Lead();
             var screen = App.Do("tap btnBook");
             App.Views().OfType<CheckBox>().Single().PerformClick();
@@ -194,6 +194,19 @@ namespace selteDor.Tests
             Assert.Equal(PaymentStatus.Accepted + " " + ITimesBookingStatus.Moved + " " + GlobalVariables.orderId, pending.PaymentStatus + " " + pending.BookingStatus + " " + pending.OrderId);
             Assert.True(BookingApi.BookingRecords.Values.Single(r => r.OutPNR == booking.PNR).OutTicketed);
             Assert.Contains("Subject: E-ticket " + booking.PNR, File.ReadAllText(App.Server.Outbox));
+        }
+
+        [Fact]
+        public void Gateway_APaidLowCostFareIsBookedByItsTicketRecordedAndMailed()
+        {
+            Review(row: 1);
+            var screen = App.Paid("tap buttonFlightReviewBook");
+            Assert.Contains("selteDor.Activities.Flight.FlightBookingConfirmation", screen);
+            var booking = Stored(screen);
+            Assert.Equal("6E-2131", booking.Segment[0].Airline.AirlineCode + "-" + booking.Segment[0].FlightNumber);
+            Assert.Contains(GlobalVariables.re.BookingId, BookingApi.Ticketed);
+            Assert.True(BookingApi.BookingRecords.Values.Single(r => r.OutPNR == booking.PNR).OutTicketed);
+            Assert.Contains("To: john.smith@mail.example\nSubject: E-ticket " + booking.PNR, File.ReadAllText(App.Server.Outbox));
         }
 
         [Fact]

@@ -975,6 +975,8 @@ namespace selteDor.Activities.Flight
                         {
                             if (GlobalVariables.ots.IsPaymentGetewayOn)
                             {
+                                // Nothing is booked yet: the ticket after payment gives the booking.
+                                GlobalVariables.re = new WSBookResponse();
                                 Intent payment = new Intent(this, typeof(PaymentProcess));
                                 this.StartActivity(payment);
                                 OverridePendingTransition(Resource.Animation.push_right_in, Resource.Animation.push_right_out);

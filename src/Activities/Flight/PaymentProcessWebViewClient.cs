@@ -471,10 +471,11 @@ namespace selteDor.Activities.Flight
             {
                 if (tResponse != null)
                 {
-                    request.BookingIdOut = tResponse.BookingId;
+                    // A low-cost fare is booked by its ticket: GlobalVariables.re carries that booking on.
+                    request.BookingIdOut = GlobalVariables.re.BookingId = tResponse.BookingId;
                     if (tResponse.PNR != null && tResponse.PNR != "")
                     {
-                        request.OutPNR = tResponse.PNR;
+                        request.OutPNR = GlobalVariables.re.PNR = tResponse.PNR;
                     }
                 }
             }
