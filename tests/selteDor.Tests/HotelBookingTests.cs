@@ -15,8 +15,8 @@ namespace selteDor.Tests
     public class HotelBookingTests
     {
         /// <summary>From the start to the guest form: Paris, check-in in `days` days for two nights, the Superior Double of
-        /// Hotel Lumiere Opera (QAR 660.00); with a child, two adults and a child of 7.</summary>
-        static void Guests(int days = 10, bool child = false)
+        /// Hotel Lumiere Opera (QAR 660.00), or another of its rooms; with a child, two adults and a child of 7.</summary>
+        static void Guests(int days = 10, bool child = false, string room = "Superior Double")
         {
             var checkIn = DateTime.Today.AddDays(days);
             App.Start();
@@ -38,7 +38,7 @@ namespace selteDor.Tests
             App.Do("tap button1");
             App.Do("tap customList 1");
             App.Do("tap btnHOtelDetail");
-            App.Do("tap \"Superior Double\"");
+            App.Do("tap \"" + room + "\"");
         }
 
         /// <summary>Types into the n-th field of the form showing that hint (the form's fields have no ids).</summary>
@@ -62,9 +62,9 @@ namespace selteDor.Tests
             App.Do("tap lvCountry 0");
         }
 
-        static string PayAtHotel()
+        static string PayAtHotel(string room = "Superior Double")
         {
-            Guests();
+            Guests(room: room);
             Lead();
             App.Do("tap \"Submit\"");
             return App.Do("tap \"Pay at Hotel\"");
@@ -129,6 +129,12 @@ namespace selteDor.Tests
             Assert.Contains("To: john.smith@mail.example\nSubject: Hotel voucher " + booking.ConfirmationNo + " - Hotel Lumiere Opera", mail);
             Assert.Contains("Room 1: Superior Double, 1 adult(s): Mr John Smith\n", mail.Replace("\r", ""));
             Assert.Contains("Total: QAR 660.00", mail);
+            // A second booking in the same run records and mails its own amount.
+            screen = PayAtHotel("Standard Double");
+            booking = HotelApi.Bookings.Values.Single(b => screen.Contains("Your Confirmation Number is - " + b.ConfirmationNo + "\""));
+            Assert.Equal(528m, HotelApi.PendingBookings.Values.Single(p => p.BookingId.ToString() == booking.BookingId).PaymentAmount);
+            mail = File.ReadAllText(App.Server.Outbox);
+            Assert.Contains("Total: QAR 528.00", mail.Substring(mail.IndexOf("Hotel voucher " + booking.ConfirmationNo)));
         }
 
         [Fact]
@@ -184,6 +190,15 @@ namespace selteDor.Tests
                 App.Do("tap \"OK\"");
             }
             Assert.Contains("selteDor.Activities.Hotel.HotelGuestDetails", Screen.Render());
+            // A bad name is refused though good guests follow it.
+            Guests(child: true);
+            Lead("John", "O");
+            foreach (var n in new[] { 1, 2 })
+            {
+                Type("First Name", "Mary", n);
+                Type("Last Name", "Smith", n);
+            }
+            Assert.Contains("message \"Enter a valid Last Name.\"", App.Do("tap \"Submit\""));
         }
     }
 }

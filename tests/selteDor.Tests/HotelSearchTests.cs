@@ -125,6 +125,13 @@ namespace selteDor.Tests
             View<LinearLayout>(Resource.Id.linear_action_container).GetChildAt(2).Tap();
             Assert.Equal("SUP", GlobalVariables.SelectedRoomDetails[0].RoomTypeCode);
             Assert.Equal("QAR  660.00", GlobalVariables.DisplayPrice);
+            // A room of QAR 1,000 or more finds its policy too: Kensington Park's Double Room for four nights.
+            Form("lon");
+            Dates(4);
+            App.Do("tap button1");
+            App.Do("tap customList 1");
+            Assert.Contains("QAR  1,276.00", App.Do("tap btnHOtelDetail"));
+            Assert.Contains("1. Free cancellation until " + CheckIn.AddDays(-2).ToString("dd/MM/yyyy") + ".", App.Do("tap \"Cancellation policy\""));
         }
 
         [Fact]

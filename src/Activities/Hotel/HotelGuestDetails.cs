@@ -760,6 +760,8 @@ namespace selteDor.Activities.Hotel
                 // Rebuilt on every tap, so earlier attempts leave no entries behind.
                 GlobalVariables.guestlist = new List<WSGuest>();
                 bool guest = true;
+                // A bad name of any guest keeps its flag false for the whole check.
+                IsFirstNameValid = IsLastNamevalid = true;
                 int r = baselayout.ChildCount;
                 // Trimming writes back into the fields, so the values checked and later saved
                 // carry no surrounding spaces.
@@ -894,11 +896,7 @@ namespace selteDor.Activities.Hotel
                                 String fNameExpression = "^[a-zA-Z]{1,1}[a-zA-Z. ]{0,}$";
                                 Regex fNameReg = new Regex(fNameExpression);
 
-                                if (fNameReg.IsMatch(fNameString))
-                                {
-                                    IsFirstNameValid = true;
-                                }
-                                else
+                                if (!fNameReg.IsMatch(fNameString))
                                 {
                                     IsFirstNameValid = false;
                                 }
@@ -917,11 +915,7 @@ namespace selteDor.Activities.Hotel
                                 String lNameExpression = "^[a-zA-Z]{2,2}[a-zA-Z. ]{0,}$";
                                 Regex lNameReg = new Regex(lNameExpression);
 
-                                if (lNameReg.IsMatch(lNameString))
-                                {
-                                    IsLastNamevalid = true;
-                                }
-                                else
+                                if (!lNameReg.IsMatch(lNameString))
                                 {
                                     IsLastNamevalid = false;
                                 }
@@ -980,11 +974,7 @@ namespace selteDor.Activities.Hotel
                             String fNameExpression = "^[a-zA-Z]{1,1}[a-zA-Z. ]{0,}$";
                             Regex fNameReg = new Regex(fNameExpression);
 
-                            if (fNameReg.IsMatch(fNameString))
-                            {
-                                IsFirstNameValid = true;
-                            }
-                            else
+                            if (!fNameReg.IsMatch(fNameString))
                             {
                                 IsFirstNameValid = false;
                             }
@@ -1001,11 +991,7 @@ namespace selteDor.Activities.Hotel
                             Regex lNameReg = new Regex(lNameExpression);
 
 
-                            if (lNameReg.IsMatch(lNameString))
-                            {
-                                IsLastNamevalid = true;
-                            }
-                            else
+                            if (!lNameReg.IsMatch(lNameString))
                             {
                                 IsLastNamevalid = false;
                             }

@@ -41,7 +41,7 @@ namespace selteDor.Activities.Hotel
         public string flightPNR { get; set; }
         public string flightTicketNo { get; set; }
         public string referenceId = string.Empty;
-        public static string[] Price = GlobalVariables.DisplayPrice.Replace("\r", "").Split('\n');
+        public string[] Price = GlobalVariables.DisplayPrice.Replace("\r", "").Split('\n');
         public decimal price;
         public decimal totalAmountAfterCreditCard;
         private Button Back;

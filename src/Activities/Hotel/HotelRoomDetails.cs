@@ -370,8 +370,7 @@ namespace selteDor.Activities.Hotel
                     RoomTypeName1.SetTypeface(Android.Graphics.Typeface.SansSerif, Android.Graphics.TypefaceStyle.Normal);
                     TextView Price1 = new TextView(this);
                     // Price1 text is " " + currency + two spaces + the N2 total. ClXPolicy_Click
-                    // cuts the amount back out of the end of this text by length, so the padding
-                    // must not change.
+                    // reads the amount back as the text after the last space.
                     Price1.Text = " " + AgentCurrency + "  " + (TotalRoomRate + TotalRoomTax + ServiceTax + OtherCharges + ExtraGuestCharges - DisCount + AgentMarkUp + WlCharge).ToString("N2");
                     Price1.SetTextColor(Android.Graphics.Color.Rgb(GlobalVariables.C1_R, GlobalVariables.C1_G, GlobalVariables.C1_B));
                     Price1.SetTextSize(Android.Util.ComplexUnitType.Sp, 12);
@@ -919,19 +918,9 @@ namespace selteDor.Activities.Hotel
             TableRow LayoutViewChild = (TableRow)LayoutView.GetChildAt(0);
             TextView sequence = (TextView)LayoutViewChild.GetChildAt(2);
             TextView price_display_1 = (TextView)LayoutViewChild.GetChildAt(1);
-            int len = price_display_1.Text.Length;
-            string search = string.Empty;
-            // The amount is cut from the end of the price text: 6 characters when the text is 14
-            // long, otherwise 8. It is trimmed, parsed, and rounded to two decimals for the
-            // comparison below.
-            if (len == 14)
-            {
-                search = price_display_1.Text.Substring((len - 6), 6);
-            }
-            else
-            {
-                search = price_display_1.Text.Substring((len - 8), 8);
-            }
+            // The amount is the text after the currency and its padding. It is trimmed, parsed,
+            // and rounded to two decimals for the comparison below.
+            string search = price_display_1.Text.Substring(price_display_1.Text.LastIndexOf(' '));
             decimal search1 = Convert.ToDecimal(search.Trim());
             search1 = Math.Round(search1, 2);
             int len1 = sequence.Text.Length;

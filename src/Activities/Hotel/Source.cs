@@ -22,7 +22,7 @@ namespace selteDor.Activities.Hotel
         private string paymentId = string.Empty;
         private string orderId = string.Empty;
         public string referenceId = string.Empty;
-        public static string[] Price = GlobalVariables.DisplayPrice.Replace("\r", "").Split('\n');
+        public string[] Price = GlobalVariables.DisplayPrice.Replace("\r", "").Split('\n');
 
         public PaymentProcessWebViewClient()
         {
