@@ -108,7 +108,8 @@ namespace Android.Widget
 
         /// <summary>
         /// The user types into the field (host call): it takes the focus, then the text grows a key at a time to value
-        /// (going on from the text there when value begins with it, else from an emptied field), as a keyboard does.
+        /// (going on from the text there when value begins with it, else from an emptied field), as a keyboard does:
+        /// the app handles each key before the next (the device idle), and a key typed while the field is disabled is lost.
         /// </summary>
         public void EnterText(string value)
         {
@@ -117,8 +118,12 @@ namespace Android.Widget
             var typed = Text ?? "";
             if (!value.StartsWith(typed, StringComparison.Ordinal))
                 Text = typed = "";
-            for (int i = typed.Length + 1; i <= value.Length; i++)
-                Text = value.Substring(0, i);
+            foreach (var key in value.Substring(typed.Length))
+            {
+                if (Enabled)
+                    Text += key;
+                StandIn.Device.WaitIdle();
+            }
         }
 
         /// <summary>A tap on text with a clickable span (and LinkMovementMethod) runs the span's OnClick; else as View.Tap.</summary>

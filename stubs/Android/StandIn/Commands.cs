@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Android.App;
 using Android.Views;
 using Android.Widget;
@@ -18,7 +19,7 @@ namespace StandIn
     /// </summary>
     public static class Commands
     {
-        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | type \"HINT\" TEXT | pick ID N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | check ID N | check \"TEXT\" | back | start CLASS | quit";
+        public const string Syntax = "screen | tap ID | tap ID N | tap \"TEXT\" | type ID TEXT | type \"HINT\" TEXT | pick ID N | pick \"TEXT\" N | date ID YYYY-MM-DD | date YYYY-MM-DD | check ID | check ID N | check \"TEXT\" | back | start CLASS | quit (\"TEXT\"#N: view N showing TEXT)";
 
         static List<string> shown = new List<string>();
         static Activity shownActivity;
@@ -113,37 +114,51 @@ namespace StandIn
                 case "tap":
                     if (rest.StartsWith("\""))
                     {
-                        TapText(Unquote(rest));
+                        TapText(Quoted(rest, out var n, out _), n);
                         return false;
                     }
                     break;
                 case "type":
                     if (rest.StartsWith("\""))
                     {
-                        // type "HINT" TEXT: the field showing that hint, for fields made in code without an id.
-                        int close = rest.IndexOf('"', 1);
-                        if (close < 0)
-                            throw new CommandError("type \"HINT\" TEXT needs the closing quote");
-                        var hint = rest.Substring(1, close - 1);
-                        var field = Roots().SelectMany(All).OfType<TextView>().FirstOrDefault(v => v.IsShown && v.Hint == hint);
+                        // type "HINT" TEXT: the field showing that hint, for fields made in code without an id: the focused one, else the first empty one, else the first.
+                        var hint = Quoted(rest, out var n, out var text);
+                        var fields = Roots().SelectMany(All).OfType<TextView>().Where(v => v.IsShown && v.Hint == hint).ToList();
+                        var field = n >= 0 ? fields.ElementAtOrDefault(n) : fields.FirstOrDefault(v => v.IsFocused) ?? fields.FirstOrDefault(v => v.Text == "") ?? fields.FirstOrDefault();
                         if (field == null)
-                            throw new CommandError("no field with the hint \"" + hint + "\" on this screen");
-                        field.EnterText(Unquote(rest.Substring(close + 1).Trim()));
+                            throw new CommandError("no field with the hint " + Quote(hint, n) + " on this screen");
+                        field.EnterText(Unquote(text));
                         return false;
                     }
                     break;
                 case "pick":
+                    if (rest.StartsWith("\""))
+                    {
+                        // pick "TEXT" N: item N of the spinner showing TEXT, for spinners made in code without an id.
+                        var text = Quoted(rest, out var n, out var after);
+                        var spinner = Roots().SelectMany(All).OfType<AbsSpinner>().Where(v => v.IsShown && v.SelectedItemPosition >= 0 && Screen.RowText(v, v.SelectedItemPosition) == text).ElementAtOrDefault(Math.Max(n, 0));
+                        if (spinner == null)
+                            throw new CommandError("no spinner showing " + Quote(text, n) + " on this screen");
+                        if (!spinner.Enabled)
+                            throw new CommandError(Quote(text, n) + " is disabled");
+                        int item = ParseIndex(after);
+                        if (item >= spinner.Count)
+                            throw new CommandError(Quote(text, n) + " has " + spinner.Count + " items");
+                        spinner.SetSelection(item);
+                        return false;
+                    }
+                    break;
                 case "date":
                     break;
                 case "check":
                     if (rest.StartsWith("\""))
                     {
                         // check "TEXT": the check box beside a view reading TEXT, for boxes made in code without an id.
-                        var text = Unquote(rest);
-                        var label = Roots().SelectMany(All).OfType<TextView>().FirstOrDefault(v => v.IsShown && !(v is CompoundButton) && v.Text != null && v.Text.Trim() == text.Trim());
+                        var text = Quoted(rest, out var n, out _);
+                        var label = Roots().SelectMany(All).OfType<TextView>().Where(v => v.IsShown && !(v is CompoundButton) && v.Text != null && v.Text.Trim() == text.Trim()).ElementAtOrDefault(Math.Max(n, 0));
                         var box = label == null ? null : All((View)label.Parent).OfType<CompoundButton>().FirstOrDefault(v => v.IsShown);
                         if (box == null)
-                            throw new CommandError("no check box beside \"" + text + "\" on this screen");
+                            throw new CommandError("no check box beside " + Quote(text, n) + " on this screen");
                         box.PerformClick();
                         return false;
                     }
@@ -249,13 +264,16 @@ namespace StandIn
             }
         }
 
-        /// <summary>`tap "TEXT"`: a dialog button, a dialog item, a popup-menu item, then a visible view reading TEXT (exact first, then ignoring case).</summary>
-        static void TapText(string text)
+        /// <summary>
+        /// `tap "TEXT"`: a dialog button, a dialog item, a popup-menu item, then a visible view reading TEXT (exact first, then ignoring case);
+        /// `tap "TEXT"#N`: view N of those reading TEXT or showing it as their hint, in screen order.
+        /// </summary>
+        static void TapText(string text, int n)
         {
             foreach (var comparison in new[] { StringComparison.Ordinal, StringComparison.OrdinalIgnoreCase })
             {
                 Func<string, bool> reads = s => s != null && string.Equals(s.Trim(), text.Trim(), comparison);
-                var alerts = Device.VisibleDialogs.Reverse().OfType<AlertDialog>().ToList();
+                var alerts = Device.VisibleDialogs.Reverse().OfType<AlertDialog>().Where(d => n < 0).ToList();
                 var button = alerts.SelectMany(d => d.Buttons).FirstOrDefault(b => b.IsShown && reads(b.Text));
                 if (button != null)
                 {
@@ -271,7 +289,7 @@ namespace StandIn
                         return;
                     }
                 }
-                foreach (var menu in Device.VisiblePopupMenus.Reverse())
+                foreach (var menu in Device.VisiblePopupMenus.Reverse().Where(m => n < 0))
                 {
                     for (int i = 0; i < menu.Menu.Size(); i++)
                     {
@@ -285,18 +303,19 @@ namespace StandIn
                 }
                 // A button or field reading TEXT, then an empty field showing it as its hint, then any view reading it.
                 var shown = Roots().SelectMany(All).OfType<TextView>().Where(v => v.IsShown).ToList();
-                var view = shown.FirstOrDefault(v => v.Clickable && reads(v.Text))
+                var view = n >= 0 ? shown.Where(v => reads(v.Text) || reads(v.Hint)).ElementAtOrDefault(n)
+                    : shown.FirstOrDefault(v => v.Clickable && reads(v.Text))
                     ?? shown.FirstOrDefault(v => string.IsNullOrEmpty(v.Text) && reads(v.Hint))
                     ?? shown.FirstOrDefault(v => reads(v.Text));
                 if (view != null)
                 {
                     if (!view.Enabled)
-                        throw new CommandError("\"" + text + "\" is disabled");
+                        throw new CommandError(Quote(text, n) + " is disabled");
                     view.Tap();
                     return;
                 }
             }
-            throw new CommandError("nothing on screen reads \"" + text + "\"");
+            throw new CommandError("nothing on screen reads " + Quote(text, n));
         }
 
         /// <summary>The view with that Resource.Id name: in the current activity, then in the dialogs showing (top first); a visible one before a hidden one.</summary>
@@ -368,6 +387,22 @@ namespace StandIn
             if (!DateTime.TryParseExact(s, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
                 throw new CommandError("'" + s + "' is not a date (YYYY-MM-DD)");
             return date;
+        }
+
+        /// <summary>`"TEXT"` or `"TEXT"#N` (view N of those showing TEXT, in screen order) at the start of rest: TEXT, N (-1 when not given) and what follows.</summary>
+        static string Quoted(string rest, out int n, out string after)
+        {
+            var m = Regex.Match(rest, "^\"([^\"]*)\"(?:#(\\S*))?(?:\\s+(.*))?$");
+            if (!m.Success)
+                throw new CommandError("'" + rest + "' does not begin with \"TEXT\" or \"TEXT\"#N");
+            n = m.Groups[2].Success ? ParseIndex(m.Groups[2].Value) : -1;
+            after = m.Groups[3].Value.Trim();
+            return m.Groups[1].Value;
+        }
+
+        static string Quote(string text, int n)
+        {
+            return "\"" + text + "\"" + (n < 0 ? "" : "#" + n);
         }
 
         static string Unquote(string s)

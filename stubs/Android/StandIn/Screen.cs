@@ -161,7 +161,7 @@ namespace StandIn
         }
 
         /// <summary>A row's visible texts joined with " | " (the item itself when the row shows no text).</summary>
-        static string RowText(AdapterView list, int position)
+        internal static string RowText(AdapterView list, int position)
         {
             var texts = new List<string>();
             Texts(list.GetRowView(position), texts);
