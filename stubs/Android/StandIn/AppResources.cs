@@ -12,7 +12,7 @@ namespace StandIn
     /// <summary>
     /// Resource ids and files. An id's name comes from the app's Resource class (Resource.Layout,
     /// Resource.Id, Resource.String, ...); the files are Resources/layout/NAME.axml,
-    /// Resources/menu/NAME.xml, Resources/values/Strings.xml and Resources/values/Arrays.xml.
+    /// Resources/menu/NAME.xml, Resources/values/Strings.xml (values-LANGUAGE/ first) and Resources/values/Arrays.xml.
     /// </summary>
     public static class AppResources
     {
@@ -91,10 +91,12 @@ namespace StandIn
             return Load(kind.ToLowerInvariant() + "/" + name + ".xml");
         }
 
-        /// <summary>The string named in values/Strings.xml.</summary>
+        /// <summary>The string named in values-LANGUAGE/Strings.xml (the current configuration's locale), else in values/Strings.xml.</summary>
         internal static string GetString(string name)
         {
-            var element = Load("values/Strings.xml").Root.Elements("string").FirstOrDefault(e => (string)e.Attribute("name") == name);
+            var local = "values-" + Android.Content.Res.Resources.App.Configuration.Locale.Language + "/Strings.xml";
+            var element = new[] { local, "values/Strings.xml" }.Where(f => File.Exists(Path.Combine(Device.ResourcesFolder, f)))
+                .SelectMany(f => Load(f).Root.Elements("string")).FirstOrDefault(e => (string)e.Attribute("name") == name);
             if (element == null)
                 throw new Android.Content.Res.Resources.NotFoundException("String resource '" + name + "' missing from Resources/values/Strings.xml.");
             return Unescape(element.Value);

@@ -241,7 +241,7 @@ namespace StandIn
                 top.OnKeyUp(Keycode.Back, new KeyEvent(KeyEventActions.Up, Keycode.Back, true));
         }
 
-        /// <summary>Clears everything for the next test: stack, queue, Ended, Online, toasts, dialogs, menus, intents.</summary>
+        /// <summary>Clears everything for the next test: stack, queue, Ended, Online, toasts, dialogs, menus, intents; the locale is English again.</summary>
         public static void Reset()
         {
             lock (gate)
@@ -256,6 +256,7 @@ namespace StandIn
                 Dialogs.Clear();
                 ExternalIntents.Clear();
                 PopupMenus.Clear();
+                Android.Content.Res.Resources.App.Configuration.Locale = new Java.Util.Locale("en");
                 UiThread = null;
                 context = new UiSynchronizationContext();
             }
