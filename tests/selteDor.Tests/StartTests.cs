@@ -35,5 +35,17 @@ namespace selteDor.Tests
             App.Do("tap \"Ok\"");
             Assert.True(Device.Ended);
         }
+
+        [Fact]
+        public void FrenchShowsOnTheNextScreenAndTheReopenedHomeAndEnglishBringsItBack()
+        {
+            App.Start();
+            App.Do("pick language 2");
+            Assert.Contains("oneWayFlight TextView \"Aller simple\"", App.Do("tap relEnglish"));
+            Assert.Contains("TextView \"Vols\"", App.Do("tap homeF"));
+            App.Do("pick language 0");
+            App.Do("tap relEnglish");
+            Assert.Contains("TextView \"Flights\"", App.Do("tap homeF"));
+        }
     }
 }
