@@ -85,6 +85,28 @@ namespace selteDor.Tests
         }
 
         [Fact]
+        public void HotelErrorPageCallsTheAgencyAndCancelsInFrench()
+        {
+            Assert.Contains("message \"+1 555 0100 200\"", HotelErrorPageCallUs(0));
+            Assert.Contains("dat=tel:+1 555 0100 200", App.Do("tap \"Call\""));
+            Assert.Contains("buttons \"Call\" \"Annuler\"", HotelErrorPageCallUs(2));
+            App.Do("tap \"Annuler\"");
+            Assert.Contains("itemContactus \"Appelez-nous\"", App.Do("tap Back"));
+            App.Start();
+            App.Do("pick language 0");
+        }
+
+        /// <summary>From the start in the home list's language at that index: the hotel error page's Menu, then Call Us.</summary>
+        static string HotelErrorPageCallUs(int language)
+        {
+            App.Start();
+            App.Do("pick language " + language);
+            App.Do("start selteDor.Activities.Hotel.HotelErrorPage");
+            App.Do("tap Back");
+            return App.Do("tap itemContactus");
+        }
+
+        [Fact]
         public void EmailAndShareSendTheirIntents()
         {
             Assert.Contains("EMAIL=[care@agency.example]", Menu("E-mail Us"));
