@@ -69,7 +69,7 @@ namespace selteDor.Activities.CustomerCare
                 if (Email.Text != "")
                 {
                     string email = Email.Text;
-                    string expression = "^([0-9a-zA-Z]([-\\.\\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9})$";
+                    string expression = "^([0-9a-zA-Z]([-\\.\\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9})$";
                     Regex re = new Regex(expression);
                     // A bad address shows its own alert, separate from the empty-field alert. Both
                     // alerts can appear together.
