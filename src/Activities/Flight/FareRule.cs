@@ -192,7 +192,7 @@ namespace selteDor.Activities.Flight
         {
             string fari = string.Empty;
 
-            if (args.Result != null)
+            if (args.Error == null && !args.Cancelled && args.Result != null)
             {
                 WSFareRuleResponse res = new WSFareRuleResponse();
 
