@@ -89,8 +89,9 @@ namespace selteDor.Activities.Flight
             var objSegment = searchResponse[position].Segment;
 
             // Only the first segment marked with indicator 2 becomes the return segment. If no
-            // segment has that indicator, returnSegment keeps the value from the previous row, or
-            // stays null for the first row.
+            // segment has that indicator, returnSegment stays null and the inbound details are
+            // left blank for this row.
+            returnSegment = null;
             for (int i = 0; i < objSegment.Length; i++)
             {
                 var objSeg = objSegment[i];
@@ -251,9 +252,9 @@ namespace selteDor.Activities.Flight
 
             // Inbound OB Origin Details Start
             TextView oIBAirlineName = Cresult.FindViewById(Resource.Id.inTranAirlineName) as TextView;
-            // Relies on returnSegment being set by the segment scan above; it is null when no
-            // inbound segment has been seen yet.
-            oIBAirlineName.Text = returnSegment.Airline.AirlineName;
+            // Relies on returnSegment being set by the segment scan above; it is null when this
+            // row has no inbound segment.
+            oIBAirlineName.Text = returnSegment == null ? "" : returnSegment.Airline.AirlineName;
 
             //Inbound DepTime
             TextView oOBInDepTime = Cresult.FindViewById(Resource.Id.myviewINT) as TextView;
@@ -370,14 +371,14 @@ namespace selteDor.Activities.Flight
 
             foreach (AirLineImage tag in AirlineCode)
             {
-                if (tag.airlineCode.Equals(returnSegment.Airline.AirlineCode))
+                if (returnSegment != null && tag.airlineCode.Equals(returnSegment.Airline.AirlineCode))
                 {
                     oImage = tag.image;
                     break;
                 }
             }
 
-            if (oImage == null)
+            if (oImage == null && returnSegment != null)
             {
                 oImage = BitmapFactory.DecodeResource(context.Resources, AirLineIcon.GetAirLineIcon(returnSegment.Airline.AirlineCode));
                 AirLineImage tempAirlineImage = new AirLineImage();
@@ -392,12 +393,12 @@ namespace selteDor.Activities.Flight
 
             //IN bound Flight Number
             TextView oIBFlightNumber = Cresult.FindViewById(Resource.Id.IBmyFlightNumber) as TextView;
-            oIBFlightNumber.Text = returnSegment.Airline.AirlineCode + "-" + returnSegment.FlightNumber;
+            oIBFlightNumber.Text = returnSegment == null ? "" : returnSegment.Airline.AirlineCode + "-" + returnSegment.FlightNumber;
 
 
             //Inbound DepTime
             TextView oIBInDepTime = Cresult.FindViewById(Resource.Id.inTranDepTime) as TextView;
-            oIBInDepTime.Text = returnSegment.DepTIme.Hour + ":" + returnSegment.DepTIme.Minute + " Hrs";
+            oIBInDepTime.Text = returnSegment == null ? "" : returnSegment.DepTIme.Hour + ":" + returnSegment.DepTIme.Minute + " Hrs";
 
             //Inbound inTranDurationTime
             TextView oIBInTranDur = Cresult.FindViewById(Resource.Id.inTranDuration) as TextView;
