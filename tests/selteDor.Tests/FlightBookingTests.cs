@@ -83,16 +83,21 @@ namespace selteDor.Tests
         public void PassengerForm_TakesEachPassengerAndGivesThePickedCountryToAll()
         {
             Assert.Contains("TextView \"Child1:\"", Form(child: true));
-            Lead();
+            App.Do("pick \"Mr\" 2");
+            Lead(first: "Jane", passport: "P12");
             Assert.Contains("EditText \"QA\" hint=\"Country\"", Screen.Render());
             Field("First Name", "Tom", 1);
             Field("Last Name", "Smith", 1);
             Field("Date of Birth", DateTime.Today.AddYears(-7).ToString("yyyy-MM-dd"), 1);
             Field("Passport Number", "P7654322", 1);
             Field("Passport Expiry", "2031-06-30", 1);
+            Assert.Contains("message \"Please enter passport Number in minimum 5 digit", App.Do("tap btnBook"));
+            App.Do("tap \"ok\"");
+            Field("Passport Number", "P7654321");
             Assert.Contains("selteDor.Activities.Flight.FlightPaxReview", App.Do("tap btnBook"));
             var pax = GlobalVariables.bookRequest.Passenger;
-            Assert.Equal(new[] { "John Smith Adult QA P7654321 1985-03-14", "Tom Smith Child QA P7654322 " + DateTime.Today.AddYears(-7).ToString("yyyy-MM-dd") },
+            Assert.Equal(new[] { "Mrs Female", "Mstr Male" }, pax.Select(p => p.Title + " " + p.Gender));
+            Assert.Equal(new[] { "Jane Smith Adult QA P7654321 1985-03-14", "Tom Smith Child QA P7654322 " + DateTime.Today.AddYears(-7).ToString("yyyy-MM-dd") },
                 pax.Select(p => p.FirstName + " " + p.LastName + " " + p.Type + " " + p.Country + " " + p.PassportNumber + " " + p.DateOfBirth.ToString("yyyy-MM-dd")));
             Assert.All(pax, p => Assert.Equal("john.smith@mail.example 55512345 2031-06-30", p.Email + " " + p.Phone + " " + p.PassportExpiry.ToString("yyyy-MM-dd")));
         }

@@ -1392,7 +1392,7 @@ namespace selteDor.Activities.Flight
         /// </summary>
         private void UpdateDisplayChildDob()
         {
-            _currentDOB.Text = date.Date.ToString("dd/MM/yyyy");
+            _currentDOB.Text = date.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
         }
 
         //*****************
@@ -1633,9 +1633,7 @@ namespace selteDor.Activities.Flight
                         isfname = false;
                     }
                     else
-                    { if (PassportNo[i].Text.Trim().Length >= 5)
-                        { isPassportNoValid = true; }
-                        else
+                    { if (PassportNo[i].Text.Trim().Length < 5)
                         { isPassportNoValid = false; }
                     }
 
@@ -1903,7 +1901,7 @@ namespace selteDor.Activities.Flight
             string calculatedAmt = "";
             // The total was displayed with format "0,0.00", so group separators are removed before
             // storing it. "1,234.50" becomes "1234.50".
-            string total1 = totalFare.Text.ToString();
+            string total1 = decimal.Parse(totalFare.Text.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture).ToString("0,0.00", CultureInfo.InvariantCulture);
             if (total1.Contains(","))
             {
                 calculatedAmt = total1.Replace(",", string.Empty);
@@ -1970,11 +1968,12 @@ namespace selteDor.Activities.Flight
                         // three numbers throws here, so Validate must have accepted it first.
                         pax.DateOfBirth = new DateTime(Convert.ToInt32(dates_reformat[2]), Convert.ToInt32(dates_reformat[1]), Convert.ToInt32(dates_reformat[0]));
                     }
-                    if (pax.Title == "Mr." || pax.Title == "Mstr.")
+                    pax.Gender = Gender.Male;
+                    if (pax.Title == "Mr" || pax.Title == "Mstr")
                     {
                         pax.Gender = Gender.Male;
                     }
-                    else if (pax.Title == "Miss" || pax.Title == "Mrs.")
+                    else if (pax.Title == "Miss" || pax.Title == "Mrs" || pax.Title == "Ms")
                     {
                         pax.Gender = Gender.Female;
                     }
@@ -2041,7 +2040,6 @@ namespace selteDor.Activities.Flight
                     fare.ChargeBU = new ChargeBreakUp[0];
                     pax.Fare = fare;
                     pax.Email = eMailString;
-                    pax.Gender = Gender.Male;
                     pax.Phone = AdultMobileNumber;
 
                     // With preset details on Amadeus, no passport data is sent. The address line
