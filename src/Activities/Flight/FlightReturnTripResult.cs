@@ -52,7 +52,7 @@ namespace selteDor.Activities.Flight
 
 			searchResp = GlobalVariables.response;
 
-			// Execution continues after this dialog is shown, so the rest of OnCreate still runs
+			// OnCreate returns after this dialog is shown, so the rest of OnCreate does not run
 			// against the empty result array.
 			if (searchResp.Result == null || searchResp.Result.Length == 0)
 			{
@@ -63,6 +63,7 @@ namespace selteDor.Activities.Flight
 					StartActivity(searchIntent);
 					OverridePendingTransition(Resource.Animation.slide_in_right, Resource.Animation.slide_out_left);
 				}).Show();
+				return;
 			}
 
 			// Resp must be filled before SortByPrice, which reads it.
@@ -340,7 +341,7 @@ namespace selteDor.Activities.Flight
 				request.FareRules[i].Origin = fareBasis[i].Substring(2, 3);
 				request.FareRules[i].Destination = fareBasis[i].Substring(5, 3);
 
-				if (GlobalVariables.Resp[GlobalVariables.focussedResult].Source.Equals(BookingSource.AirArabia))
+				if (GlobalVariables.Resp[resultIndex].Source.Equals(BookingSource.AirArabia))
 				{
 					// The substring starts at the last '-' and keeps that dash; with no dash,
 					// LastIndexOf returns -1 and Substring throws.
