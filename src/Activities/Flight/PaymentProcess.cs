@@ -162,7 +162,13 @@ namespace selteDor.Activities.Flight
                             auditIphone.Details = ex.Message + ex.StackTrace + " " + PackageManager.GetPackageInfo(PackageName, 0).VersionName;
                             auditIphone.UserId = 0;
                             auditIphone.UdId = "Android";
-                            wsHotel.AuditIphone(auditIphone);
+                            try
+                            {
+                                wsHotel.AuditIphone(auditIphone);
+                            }
+                            catch (Exception)
+                            {
+                            }
                             new Android.App.AlertDialog.Builder(this).SetTitle("").SetMessage("Unable to load .Please check your internet connection.").SetNeutralButton("OK", delegate
                             {
                                 return;
@@ -217,7 +223,7 @@ namespace selteDor.Activities.Flight
         {
             if (keyCode == Keycode.Back)
             {
-                if (webView.CanGoBack())
+                if (webView != null && webView.CanGoBack())
                 {
                     webView.GoBack();
                     // These values reset the shared search state so that flight search starts
@@ -343,7 +349,13 @@ namespace selteDor.Activities.Flight
                 auditIphone.Details = ex.Message + "Save Pending booking before payment gateway Android version- " + PackageManager.GetPackageInfo(PackageName, 0).VersionName + ex.StackTrace;
                 auditIphone.UserId = 0;
                 auditIphone.UdId = "Android";
-                bookingAPIService.AuditIphone(auditIphone);
+                try
+                {
+                    bookingAPIService.AuditIphone(auditIphone);
+                }
+                catch (Exception)
+                {
+                }
             }
             // Convert.ToInt32 turns a null queueId into 0, so a failed call above makes the caller
             // show the network error. A queueId that is not numeric throws here, outside the try
