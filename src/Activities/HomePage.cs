@@ -199,7 +199,7 @@ namespace selteDor.Activities
                 }
                 else
                 {
-                    SETLANG(GlobalVariables.ActiveLangList[0]);
+                    SETLANG(lang);
                 }
 
 
