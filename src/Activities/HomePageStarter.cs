@@ -129,6 +129,17 @@ namespace selteDor.Activities
         /// </summary>
         protected void HandleBaGetMobileSettingCompleted(object sender, GetMobileSettingCompletedEventArgs argsx)
         {
+            if (argsx.Error != null || argsx.Cancelled)
+            {
+                RunOnUiThread(() => new AlertDialog.Builder(this).SetTitle("Alert").SetMessage(Resources.GetString(Resource.String.checkinternet))
+                    .SetNeutralButton("OK", (senderx, args) =>
+                    {
+                        Process.KillProcess(Process.MyPid());
+                        Finish();
+                    })
+                    .Show());
+                return;
+            }
             ms = argsx.Result;
             GlobalVariables.Onfirsttimestart = false;
             GlobalVariables.AgencyEmail = ms.EmailId;
@@ -208,6 +219,7 @@ namespace selteDor.Activities
             for (var i = 0; i < BackLang.Length; i++)
             {
                     var currentLang = BackLang[i].ToString();
+                    var langKey = currentLang.Contains("ENG") ? "ENG" : currentLang.Contains("ARB") ? "ARB" : currentLang.Contains("FRN") ? "FRN" : "JAP";
 
                     if (currentLang.Contains("ENG"))
                         lngDictionary.Add("ENG", "English");
@@ -219,8 +231,8 @@ namespace selteDor.Activities
                         lngDictionary.Add("JAP", "Japanese");
 
 
-                    if (lngDictionary[currentLang] != s[0])
-                      s[i] = GlobalVariables.ots.DefaultLanguage != null ? lngDictionary[currentLang] : lngDictionary[currentLang];
+                    if (lngDictionary[langKey] != s[0])
+                      s[i] = GlobalVariables.ots.DefaultLanguage != null ? lngDictionary[langKey] : lngDictionary[langKey];
             }
                 GlobalVariables.ActiveLangList = s;
               // The HashSet drops repeated names, so a language listed twice appears once.

@@ -1,3 +1,4 @@
+using System.Net;
 using StandIn;
 using selteDor.App_Code;
 using Xunit;
@@ -19,12 +20,25 @@ namespace selteDor.Tests
         }
 
         [Fact]
-        public void OfflineStartShowsTheAlertAndOkEndsTheApp()
+        public void OfflineOrUnreachableServerAtStartShowsTheAlertAndOkEndsTheApp()
         {
             var screen = App.Start(online: false);
             Assert.Contains("No internet connection.", screen);
             App.Do("tap \"OK\"");
             Assert.True(Device.Ended);
+
+            var proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+            try
+            {
+                Assert.Contains("No internet connection.", App.Start());
+                App.Do("tap \"OK\"");
+                Assert.True(Device.Ended);
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
         }
 
         [Fact]
