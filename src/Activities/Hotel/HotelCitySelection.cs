@@ -166,17 +166,20 @@ namespace selteDor.Activities.Hotel
         /// </summary>
         protected void hotelAPI_GetAllCityListCompleted(object sender, BeltaraHotelService.GetAllCityListCompletedEventArgs arg)
         {
-            if (dialog != null)
-                dialog.Dismiss();
+            RunOnUiThread(() =>
+                {
+                    if (dialog != null)
+                        dialog.Dismiss();
 
-            // Re-enabled here, because typing was disabled while the request was pending.
-            SearchText.Enabled = true;
+                    // Re-enabled here, because typing was disabled while the request was pending.
+                    SearchText.Enabled = true;
+                });
 
             cityListWithoutCode = new List<string>();
             cityListWithCode = new List<string>();
             cityCode = new List<string>();
 
-            if (arg.Result.Status.StatusCode == "01")
+            if (arg.Error == null && !arg.Cancelled && arg.Result.Status.StatusCode == "01")
             {
                 if (arg.Result.HotelCityList.Length > 0)
                     cityListWithCode = arg.Result.HotelCityList.ToList();
