@@ -208,11 +208,8 @@ namespace selteDor.Activities.Hotel
                               {
                                     URL url = new URL(GlobalVariables.Selected_hotel.Image);
                                     String aString = Convert.ToString(url);
-                                    // The bitmap is decoded synchronously on the UI thread through
-                                    // URL.OpenStream, so a slow host blocks OnCreate until the
-                                    // read finishes or fails.
-                                    Bitmap yourBitmap = BitmapFactory.DecodeStream(url.OpenStream());
-                                    url.OpenStream();
+                                    // No stream is opened here on the UI thread; the image is
+                                    // fetched by SetUrlDrawable below.
                                     // SetUrlDrawable comes from UrlImageViewHelper and loads the
                                     // image into the view asynchronously from the string form of
                                     // the URL.
