@@ -415,6 +415,18 @@ namespace selteDor.Activities.Hotel
 
         public void hotelapi_BookCompleted(object sender, BookCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled || e.Result == null)
+            {
+                RunOnUiThread(() =>
+                {
+                    GlobalVariables.dialog1.Dismiss();
+                    Intent errorIntent = new Intent(this, typeof(HotelErrorPage));
+                    errorIntent.SetFlags(ActivityFlags.NewTask);
+                    StartActivity(errorIntent);
+                    OverridePendingTransition(Resource.Animation.mount_fuji, Resource.Animation.mount_fuji_reverse);
+                });
+                return;
+            }
             AuthenticationData data = new AuthenticationData();
 
             HotelBookingAPI hotelapi = new HotelBookingAPI();
@@ -659,7 +671,7 @@ namespace selteDor.Activities.Hotel
         #region Top menus related methods
         public void OnOverflowClick(object sender, EventArgs args)
         {
-            var popup = new PopupMenu(this, Back);
+            var popup = new PopupMenu(this, (View)sender);
             popup.MenuInflater.Inflate(Resource.Menu.SettingMenu, popup.Menu);
             if (GlobalVariables.userName == string.Empty && GlobalVariables.userPassword == string.Empty)
             {
