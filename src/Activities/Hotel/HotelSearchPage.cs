@@ -591,8 +591,8 @@ namespace selteDor.Activities.Hotel
                 string Check = String.Empty;
                 // Both dates are read back from GlobalVariables text, not from the pickers, so
                 // this format must match the one the date handlers write ("dd/MM/yyyy").
-                DateTime checkInDate = DateTime.ParseExact(GlobalVariables.currentDate1.Replace('-', '/'), "dd/MM/yyyy", CultureInfo.CurrentCulture);
-                DateTime checkOutDate = DateTime.ParseExact(GlobalVariables.currentDate2.Replace('-', '/'), "dd/MM/yyyy", CultureInfo.CurrentCulture);
+                DateTime checkInDate = DateTime.ParseExact(GlobalVariables.currentDate1.Replace(CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator, "/").Replace('-', '/'), "dd'/'MM'/'yyyy", CultureInfo.CurrentCulture);
+                DateTime checkOutDate = DateTime.ParseExact(GlobalVariables.currentDate2.Replace(CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator, "/").Replace('-', '/'), "dd'/'MM'/'yyyy", CultureInfo.CurrentCulture);
                 // All three checks run, and their messages are appended, so the user sees every
                 // problem in one alert.
                 if (checkInDate > checkOutDate)
