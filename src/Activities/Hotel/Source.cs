@@ -136,6 +136,10 @@ namespace selteDor.Activities.Hotel
                     catch (Exception ex)
                     {
                         Console.WriteLine("addHotelBookingResponse--> " + ex.ToString());
+                        Intent intent = new Intent(context, typeof(HotelErrorPage));
+                        intent.SetFlags(ActivityFlags.NoAnimation);
+                        context.StartActivity(intent);
+                        context.OverridePendingTransition(Resource.Animation.slide_right_in, Resource.Animation.slide_right_out);
                     }
                 }
                 else
