@@ -291,9 +291,18 @@ namespace selteDor.Activities.Packages
                         {
                     URL url = new URL (holidayPackage.MainImagePath);
                     string u = Convert.ToString (url);
-                    BitmapFactory.DecodeStream(url.OpenStream());
+                    System.Threading.Tasks.Task.Run (() => {
+                        try
+                        {
+                            BitmapFactory.DecodeStream(url.OpenStream());
 
-                    url.OpenStream();
+                            url.OpenStream();
+                        }
+                        catch (Exception)
+                        {
+                            RunOnUiThread (() => img.SetImageResource(Resource.Drawable.defaultpackage_img));
+                        }
+                    });
                     // UrlImageViewHelper loads the picture from its URL and places it in the view.
                     img.SetUrlDrawable(u);
                             InnerLayout.AddView (img);
