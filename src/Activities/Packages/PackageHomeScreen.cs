@@ -30,6 +30,7 @@ namespace selteDor.Activities.Packages
         ProgressBar Pbar;
         RelativeLayout spinner;
         Button Back;
+        EventHandler<AdapterView.ItemClickEventArgs> packageItemClick;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -85,6 +86,8 @@ namespace selteDor.Activities.Packages
         /// </summary>
         void pa_GetPackageThemeCompleted(object sender, GetPackageThemeCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+                return;
             HolidayPackage[] result = e.Result;
             string[] theme = new string[result.Length];
             // Once themes arrive, the loading views are swapped out for the theme spinner.
@@ -125,9 +128,9 @@ namespace selteDor.Activities.Packages
             var result = 0;
             themeTxt = themeSelection.SelectedItem.ToString();
             // The theme id sent to the service is the key of the last dictionary entry whose name
-            // starts with the selected text. If no entry matches, the id stays 0.
+            // equals the selected text. If no entry matches, the id stays 0.
             var query = from pkg in packageTheme
-                        where pkg.Value.StartsWith(themeTxt)
+                        where pkg.Value == themeTxt
                         select pkg;
             foreach (var pkg in query)
             {
@@ -175,9 +178,11 @@ namespace selteDor.Activities.Packages
             packageListAdapter = new PackagelistItemcs(this);
             ListView customList = FindViewById<ListView>(Resource.Id.packageslist);
             customList.Adapter = packageListAdapter;
-            // The ItemClick handler is added again on every theme change, since the same ListView
-            // is reused. One tap can therefore start more than one detail request.
-            customList.ItemClick += delegate(object sender1 , AdapterView.ItemClickEventArgs e1)
+            // The same ListView is reused on every theme change, so the previous ItemClick handler
+            // is removed before the new one is added.
+            if (packageItemClick != null)
+                customList.ItemClick -= packageItemClick;
+            packageItemClick = delegate(object sender1 , AdapterView.ItemClickEventArgs e1)
             {
                 // The shared package is cleared before each request, so no earlier selection is
                 // left in it while the new details load.
@@ -190,6 +195,7 @@ namespace selteDor.Activities.Packages
                 pa.GetDetailedPackageAsync(seachRequestInstance);
 
             };
+            customList.ItemClick += packageItemClick;
         }
 
         /// <summary>
@@ -198,6 +204,8 @@ namespace selteDor.Activities.Packages
         /// </summary>
         void pa_GetDetailedPackageCompleted(object sender, GetDetailedPackageCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled || e.Result == null)
+                return;
             HolidayPackage pkg = new HolidayPackage();
             pkg = e.Result;
             GlobalVariables.haolidaypackage = pkg;
