@@ -187,7 +187,7 @@ namespace selteDor.Activities.TripTools
         {
             AirportList = new List<string>();
 
-            if (arg.Result != null)
+            if (arg.Error == null && !arg.Cancelled && arg.Result != null)
             {
                 if (arg.Result.AirportList.Length > 0)
                 {
