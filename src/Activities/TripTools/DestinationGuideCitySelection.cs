@@ -387,11 +387,14 @@ namespace selteDor.Activities.TripTools
             }
             catch (Exception e)
             {
-                new AlertDialog.Builder(this)
-                .SetTitle("Alert")
-                .SetMessage("Unable to load FAQ right now.Please try again later.")
-                .SetNeutralButton(Resources.GetString(Resource.String.Ok), (senderx, argsx) => { return; })
-                .Show();
+                RunOnUiThread(() =>
+                {
+                    new AlertDialog.Builder(this)
+                    .SetTitle("Alert")
+                    .SetMessage("Unable to load FAQ right now.Please try again later.")
+                    .SetNeutralButton(Resources.GetString(Resource.String.Ok), (senderx, argsx) => { return; })
+                    .Show();
+                });
             }
         }
     }
