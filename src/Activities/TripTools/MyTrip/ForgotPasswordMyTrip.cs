@@ -83,9 +83,16 @@ namespace selteDor.Activities.TripTools.MyTrip
                     {
 
                        
-                                // Only AccountCode is set here. The FAQ request below chooses
-                                // between AccountCode and SiteName using useAccountCode.
-                                authData.AccountCode = GlobalVariables.accountCode;
+                                // Like the FAQ request below, this chooses between AccountCode
+                                // and SiteName using useAccountCode.
+                                if (GlobalVariables.useAccountCode)
+                                {
+                                    authData.AccountCode = GlobalVariables.accountCode;
+                                }
+                                else
+                                {
+                                    authData.SiteName = GlobalVariables.siteName;
+                                }
                             
 
                         Booking.AuthenticationDataValue = authData;
@@ -135,8 +142,8 @@ namespace selteDor.Activities.TripTools.MyTrip
                 // later, outside it.
                 RunOnUiThread(() =>
                 {
-                    // A null Result shows a generic error and returns to MyTripTabs.
-                    if (args.Result != null)
+                    // A failed or cancelled call, or a null Result, shows a generic error and returns to MyTripTabs.
+                    if (args.Error == null && !args.Cancelled && args.Result != null)
                     {
                         // "01" confirms the mail and leaves the screen. "02" keeps the user here
                         // to correct the address. Any other code leaves the screen.
