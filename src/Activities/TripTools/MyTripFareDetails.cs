@@ -83,6 +83,7 @@ namespace selteDor.Activities.TripTools
 			var NumberOfPassenger = selectedItem.Passenger.Length;
 			var sIndexC = 0;
 			var sIndexI = 0;
+			var sIndexA = 0;
 			var adultNo=0;
 			var childNo=0;
 			var infantNo=0;
@@ -91,6 +92,7 @@ namespace selteDor.Activities.TripTools
 			for(int y = 0;y < NumberOfPassenger; y++){
 				if(selectedItem.Passenger [y].Type== PassengerType.Adult) {
 					adultNo+=1;
+					sIndexA = y;
 				}
 				if(selectedItem.Passenger [y].Type== PassengerType.Child) {
 					childNo+=1;
@@ -134,36 +136,40 @@ namespace selteDor.Activities.TripTools
 							// infants included. For example, charges of 300 across 2 adults and 1
 							// child give 100 per head before conversion.
 							tax = totalTax/(adultNo+childNo+infantNo);
-							// The first passenger is used as the adult sample. Adult figures are
-							// therefore read from index 0, whatever type that passenger has.
-							adultDiscount = selectedItem.Passenger[0].Fare.Discount;
-							// A child fare is only read when the last child found sits after index
-							// 0. Otherwise the child figures stay at zero.
-							if (sIndexC > 0) {
+							// One adult passenger is used as the adult sample. Without adults the
+							// adult figures stay at zero.
+							if (adultNo > 0) {
+								adultDiscount = selectedItem.Passenger[sIndexA].Fare.Discount;
+							}
+							// A child fare is only read when the booking has a child. Otherwise the
+							// child figures stay at zero.
+							if (childNo > 0) {
 								adultDiscount1 = selectedItem.Passenger [sIndexC].Fare.Discount;
 							}
-							// The same index rule applies to infants. An infant index of 0 leaves
-							// every infant figure at zero.
-							if (sIndexI > 0) {
+							// The same rule applies to infants. Without infants every infant figure
+							// stays at zero.
+							if (infantNo > 0) {
 								infantDiscount = selectedItem.Passenger [sIndexI].Fare.Discount;
 							}
 
 							// The base fare is converted with the agent rate of exchange before
 							// the discount is taken off. The discount is therefore subtracted in
 							// agent currency, not in the fare's own currency.
-							adultBaseFare = (selectedItem.Passenger[0].Fare.BaseFare * selectedItem.Fare.AgentRoe) - adultDiscount;
+							if (adultNo > 0) {
+							adultBaseFare = (selectedItem.Passenger[sIndexA].Fare.BaseFare * selectedItem.Fare.AgentRoe) - adultDiscount;
 							// The tax share is converted together with the passenger tax. Mark-up
 							// and WL charge are added after conversion, so they are treated as
 							// already being in agent currency. For example, tax 20 plus share 100
 							// at rate 2, with mark-up 5 and charge 3, gives 248.
-							adultTotalTax = ((selectedItem.Passenger[0].Fare.Tax + tax) * selectedItem.Fare.AgentRoe) + selectedItem.Passenger[0].Fare.AgentMarkUp + selectedItem.Passenger[0].Fare.WLCharge;
+							adultTotalTax = ((selectedItem.Passenger[sIndexA].Fare.Tax + tax) * selectedItem.Fare.AgentRoe) + selectedItem.Passenger[sIndexA].Fare.AgentMarkUp + selectedItem.Passenger[sIndexA].Fare.WLCharge;
 							adultT = adultBaseFare + adultTotalTax;
-							if (sIndexC > 0) {
+							}
+							if (childNo > 0) {
 								childBaseFare = (selectedItem.Passenger[sIndexC].Fare.BaseFare * selectedItem.Fare.AgentRoe) - adultDiscount1;
 								childTotalTax = ((selectedItem.Passenger[sIndexC].Fare.Tax + tax) * selectedItem.Fare.AgentRoe) + selectedItem.Passenger[sIndexC].Fare.AgentMarkUp  + selectedItem.Passenger[sIndexC].Fare.WLCharge;
 								childC = childBaseFare + childTotalTax;
 							}
-							if (sIndexI > 0) {
+							if (infantNo > 0) {
 								infantBaseFare = (selectedItem.Passenger[sIndexI].Fare.BaseFare * selectedItem.Fare.AgentRoe) - infantDiscount;
 								infantTotalTax = ((selectedItem.Passenger[sIndexI].Fare.Tax + tax) * selectedItem.Fare.AgentRoe) + selectedItem.Passenger[sIndexI].Fare.AgentMarkUp + selectedItem.Passenger[sIndexI].Fare.WLCharge;
 								infantT = infantBaseFare + infantTotalTax;
