@@ -213,7 +213,7 @@ namespace selteDor.Activities.TripTools
             
             // A "01" status is treated as success; any other code, or an empty list, becomes the
             // single sentinel entry checked below.
-            if (arg.Result.Status.StatusCode == "01")
+            if (arg.Error == null && !arg.Cancelled && arg.Result.Status.StatusCode == "01")
             {
                 if (arg.Result.HotelCityList.Length > 0)
                 {
