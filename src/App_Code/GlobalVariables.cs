@@ -188,9 +188,9 @@ namespace selteDor.App_Code
             // overwritten on every call even when the method returns false. On mobile data the
             // Wi-Fi IpAddress is typically 0.
             ip = wm.ConnectionInfo.IpAddress;
-            // The int is turned into a decimal string and parsed, so IPAddress.Parse treats it as
-            // a single 32-bit number. For example, 0 gives 0.0.0.0.
-            ipadd = IPAddress.Parse(ip.ToString());
+            // The int is read as an unsigned 32-bit value whose lowest byte is the first octet.
+            // For example, 0 gives 0.0.0.0.
+            ipadd = new IPAddress((long)(uint)ip);
             // ActiveNetworkInfo is null when there is no default network. The null check must come
             // first because the later conditions dereference it.
             if (connec.ActiveNetworkInfo != null && connec.ActiveNetworkInfo.IsAvailable && connec.ActiveNetworkInfo.IsConnected)
