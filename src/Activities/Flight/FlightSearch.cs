@@ -352,8 +352,8 @@ namespace selteDor.Activities.Flight
                     // Both dates are stored as "dd/MM/yyyy" and any '-' is swapped for '/'.
                     // btnSearch_Click parses them back with that exact pattern, so any writer of
                     // currentDate1 or currentDate2 must keep this format.
-                    GlobalVariables.currentDate1 = DepDate.Text = date.ToString("dd/MM/yyyy").Replace('-', '/');
-                    GlobalVariables.currentDate2 = ArrDate.Text = tommorow.ToString("dd/MM/yyyy").Replace('-', '/');
+                    GlobalVariables.currentDate1 = DepDate.Text = date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace('-', '/');
+                    GlobalVariables.currentDate2 = ArrDate.Text = tommorow.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace('-', '/');
 
                     dialogDate = new Dialog(this);
 
@@ -987,7 +987,7 @@ namespace selteDor.Activities.Flight
         /// </summary>
         void CalendarControl_CalendarDateSelected(object sender, CalendarDateSelectionEventArgs e)
         {
-            GlobalVariables.currentDate1 = e.SelectedDate.ToString("dd/MM/yyyy").Replace('-', '/');
+            GlobalVariables.currentDate1 = e.SelectedDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace('-', '/');
             tommorow = e.SelectedDate;
 
             string[] aux1 = e.SelectedDate.ToString("dd/MM/yyyy").Split(new char[] { ' ' });
@@ -996,7 +996,7 @@ namespace selteDor.Activities.Flight
             // tommorow becomes selected + 1 day, and the return-date picker then offers it as its
             // marked date. For example, picking 12 Jan sets the return to 13 Jan.
             tommorow = e.SelectedDate.AddDays(1);
-            GlobalVariables.currentDate2 = ArrDate.Text = tommorow.ToString("dd/MM/yyyy").Replace('-', '/');
+            GlobalVariables.currentDate2 = ArrDate.Text = tommorow.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace('-', '/');
             dialogDate.Dismiss();
         }
 
@@ -1006,7 +1006,7 @@ namespace selteDor.Activities.Flight
         /// </summary>
         void CalendarControl_CalendarDateSelected1(object sender, CalendarDateSelectionEventArgs e)
         {
-            GlobalVariables.currentDate2 = e.SelectedDate.ToString("dd/MM/yyyy").Replace('-', '/');
+            GlobalVariables.currentDate2 = e.SelectedDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace('-', '/');
 
             string[] aux1 = e.SelectedDate.ToString("dd/MM/yyyy").Split(new char[] { ' ' });
             ArrDate.Text = aux1[0].Replace('-', '/');

@@ -101,8 +101,8 @@ namespace selteDor.Activities.Hotel
 
             // ParseExact throws FormatException unless both dates are exactly dd/MM/yyyy, for
             // example "05/03/2024". That exception would end OnCreate.
-            DateTime dt1 = DateTime.ParseExact(GlobalVariables.currentDate1, "dd/MM/yyyy", CultureInfo.CurrentCulture);
-            DateTime dt2 = DateTime.ParseExact(GlobalVariables.currentDate2, "dd/MM/yyyy", CultureInfo.CurrentCulture);
+            DateTime dt1 = DateTime.ParseExact(GlobalVariables.currentDate1.Replace(CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator, "/").Replace('-', '/'), "dd'/'MM'/'yyyy", CultureInfo.CurrentCulture);
+            DateTime dt2 = DateTime.ParseExact(GlobalVariables.currentDate2.Replace(CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator, "/").Replace('-', '/'), "dd'/'MM'/'yyyy", CultureInfo.CurrentCulture);
 
             listAdapter = new HotelCustomListAdapter(this);
 
