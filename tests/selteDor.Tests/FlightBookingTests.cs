@@ -44,7 +44,7 @@ namespace selteDor.Tests
         }
 
         /// <summary>The lead passenger as a person fills the form in, the country picked in the country search.</summary>
-        static void Lead(string first = "John", string dob = "1985-03-14", string passport = "P7654321", string expiry = "2031-06-30", string email = "john.smith@mail.example", string mobile = "55512345", string address = "12 Corniche Street, Doha")
+        internal static void Lead(string first = "John", string dob = "1985-03-14", string passport = "P7654321", string expiry = "2031-06-30", string email = "john.smith@mail.example", string mobile = "55512345", string address = "12 Corniche Street, Doha")
         {
             Field("First Name", first);
             Field("Last Name", "Smith");

@@ -58,6 +58,10 @@ namespace selteDor.Tests
             Assert.Contains("[1] London, United Kingdom, Gatwick (LGW)", list);
             Assert.Contains("tvArriveCity TextView \"London, United Kingdom, Gatwick (LGW)\"", App.Do("tap listView1 1"));
             Assert.Equal("LGW", GlobalVariables.ArriveC);
+            // A lookup that finds nothing leaves no row of the one before to tap.
+            City("depBtn", "lon");
+            App.Do("type txtSearch1 lonq");
+            Assert.DoesNotContain("Heathrow", Screen.Render());
         }
 
         [Fact]
@@ -81,6 +85,13 @@ namespace selteDor.Tests
             Assert.Contains("EK-842 | Emirates | Doha-London | Doha: | 9:10 Hrs | 12:50 | [1-Stop] | DOH-DXB-LON | EK-4 |", results);
             Assert.Equal(3, GlobalVariables.response.Result.Length);
             Assert.Equal(monday.AddDays(6).AddHours(9), GlobalVariables.response.Result[0].Segment[1].DepTIme);
+            // The review gives each leg's times at its cities, a connection's from its first and last flights.
+            App.Do("tap flightlist 2");
+            FlightBookingTests.Lead();
+            var review = App.Do("tap btnBook");
+            Assert.Contains("labelFlightReviewOnwardArrTime TextView \"London 22:00\"", review);
+            Assert.Contains("labelFlightReviewReturnArrTime TextView \"London 07:45\"", review);
+            Assert.Contains("labelFlightReviewReturnDeptTime TextView \"Doha 19:40\"", review);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using StandIn;
 using Xunit;
 
 namespace selteDor.Tests
@@ -41,6 +42,10 @@ namespace selteDor.Tests
             var airlines = App.Do("type atuvSearchText Ind");
             Assert.Contains("[0] AI( Air India) AI,AIC", airlines);
             Assert.Contains("[1] 6E( IndiGo) 6E,IGO", airlines);
+            App.Do("type atuvSearchText Indq");
+            App.Do("tap \"OK\"");
+            Assert.DoesNotContain("IndiGo", Screen.Render());
+            App.Do("type atuvSearchText Ind");
             Assert.Contains("editTextairline EditText \"6E\"", App.Do("tap atlvListView1 1"));
             App.Do("type editTextFnumber 2131");
             var details = App.Do("tap findByFlightbtn");

@@ -121,8 +121,8 @@ namespace selteDor.Activities.Flight
             this.result = this.SelectedRes = GlobalVariables.fSelectedResult;
             WSSegment[] segments = GlobalVariables.fSelectedResult.Segment;
             this.segment = segments[0];
-            // These locals shadow the field of the same name. Only this.returnSegment is read
-            // outside this loop.
+            // The local returnSegment shadows the field of the same name and ends as the last
+            // outbound segment; lastSegment ends as the last return segment.
             WSSegment returnSegment = segments[0];
             WSSegment lastSegment = segments[0];
             bool returntripNotSet = true;
@@ -157,7 +157,7 @@ namespace selteDor.Activities.Flight
             TextView lblONArrTime = FindViewById<TextView>(Resource.Id.labelFlightReviewOnwardArrTime);
             lblONDeptTime.Text = GlobalVariables.Depart + " " + this.segment.DepTIme.ToString("HH:mm");
             TextView lblRTArrTime = FindViewById<TextView>(Resource.Id.labelFlightReviewReturnArrTime);
-            lblONArrTime.Text = GlobalVariables.Arrive + " " + this.segment.ArrTime.ToString("HH:mm");
+            lblONArrTime.Text = GlobalVariables.Arrive + " " + returnSegment.ArrTime.ToString("HH:mm");
             TextView lblRTDeptTime = FindViewById<TextView>(Resource.Id.labelFlightReviewReturnDeptTime);
             TextView lblRTdestination = FindViewById<TextView>(Resource.Id.labelFlightReviewReturnDestName);
             TextView lblRTorigin = FindViewById<TextView>(Resource.Id.labelFlightReviewReturnOriginName);
@@ -176,10 +176,10 @@ namespace selteDor.Activities.Flight
             else
             {
                 lblRTFlightNo.Text = this.returnSegment.Airline.AirlineCode + this.returnSegment.FlightNumber;
-                // The arrival label shows the segment's departure time and the departure label its
-                // arrival time. Swapping either line changes what the customer sees.
-                lblRTArrTime.Text = GlobalVariables.Arrive + " " + returnSegment.DepTIme.ToString("HH:mm");
-                lblRTDeptTime.Text = GlobalVariables.Depart + " " + returnSegment.ArrTime.ToString("HH:mm");
+                // Each label shows the time at its city: the return leg leaves Arrive at its first
+                // segment's departure and reaches Depart at its last segment's arrival.
+                lblRTArrTime.Text = GlobalVariables.Arrive + " " + this.returnSegment.DepTIme.ToString("HH:mm");
+                lblRTDeptTime.Text = GlobalVariables.Depart + " " + lastSegment.ArrTime.ToString("HH:mm");
                 lblRTdestination.Text = GlobalVariables.searchRequest.Destination;
                 lblRTorigin.Text = GlobalVariables.searchRequest.Origin;
             }

@@ -261,7 +261,7 @@ namespace selteDor.Activities.Flight
                         {
                             // cityList is replaced by every airport lookup, so the row index is
                             // read against whatever list arrived last.
-                            if (cityList != null && cityList.Length >= args.Position)
+                            if (cityList != null && cityList.Length > args.Position)
                             {
                                 GlobalVariables.selectedCity = cityList[args.Position];
                                 // A picked city string has to contain "(CODE)". The text before
@@ -295,7 +295,7 @@ namespace selteDor.Activities.Flight
                         dCont = dialog.Context;
                         listCity.ItemClick += delegate(object sender, AdapterView.ItemClickEventArgs args)
                         {
-                            if (cityList != null && cityList.Length >= args.Position)
+                            if (cityList != null && cityList.Length > args.Position)
                             {
                                 GlobalVariables.selectedCity = cityList[args.Position];
                                 // This parses the same "City, ... (CODE)" shape as the departure
@@ -620,7 +620,7 @@ namespace selteDor.Activities.Flight
             RunOnUiThread(() =>
             {
 
-                // An empty result leaves the previous adapter and list in place.
+                // An empty result clears the list, so no row of an earlier lookup stays.
                 if (cityList.Length > 0)
                 {
                     ArrayAdapter<string> adapter = new ArrayAdapter<string>(
@@ -628,6 +628,8 @@ namespace selteDor.Activities.Flight
                     listCity.Adapter = adapter;
 
                 }
+                else
+                    listCity.Adapter = null;
             }
             );
 

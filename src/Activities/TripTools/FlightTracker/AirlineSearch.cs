@@ -243,9 +243,11 @@ namespace selteDor.Activities.TripTools.FlightTracker
                 // Reset first, so a later exception in this handler still lets the next keystroke
                 // start a new search.
                 selteDor.App_Code.GlobalVariables.flag = 0;
-                // Rebuilt on every response, so the selection list always matches the most recent
-                // rows shown. An empty or null airline array leaves it empty.
+                // Rebuilt on every response, and the rows shown are cleared with it, so the
+                // selection list always matches the most recent rows shown. An empty or null
+                // airline array leaves both empty.
                 airline_elements2 = new List<string>();
+                RunOnUiThread(() => FindViewById<ListView>(Resource.Id.atlvListView1).Adapter = null);
                 if (e.Result.Airline != null && (e.Result.Airline.Length) > 0)
                 {
                     for (int i = 0; i < e.Result.Airline.Count(); i++)
@@ -262,9 +264,8 @@ namespace selteDor.Activities.TripTools.FlightTracker
                 if (e.Result.Airline != null)
                 {
                     // The completed event may be raised off the UI thread, so the adapter is
-                    // replaced through RunOnUiThread. An empty result keeps the previous adapter,
-                    // which means the old rows stay visible even though airline_elements2 is now
-                    // empty.
+                    // replaced through RunOnUiThread. An empty result sets no adapter, and the
+                    // list stays cleared.
                     RunOnUiThread(() =>
                     {
                         List<string> airline_elements = new List<string>();
