@@ -15,8 +15,9 @@ namespace selteDor.Tests
     public class HotelBookingTests
     {
         /// <summary>From the start to the guest form: Paris, check-in in `days` days for two nights, the Superior Double of
-        /// Hotel Lumiere Opera (QAR 660.00), or another of its rooms; with a child, two adults and a child of 7.</summary>
-        static void Guests(int days = 10, bool child = false, string room = "Superior Double")
+        /// Hotel Lumiere Opera (QAR 660.00), or another of its rooms; with a child, two adults and a child of 7; with room2Adults,
+        /// a second room for them and the rooms the room screen chooses (Standard Double, and a Family Room for three).</summary>
+        static void Guests(int days = 10, bool child = false, string room = "Superior Double", int room2Adults = 0)
         {
             var checkIn = DateTime.Today.AddDays(days);
             App.Start();
@@ -35,10 +36,14 @@ namespace selteDor.Tests
                 for (int age = 1; age < 7; age++)
                     App.Do("tap mAddChildAgeButton");
             }
+            if (room2Adults > 0)
+                App.Do("tap mAddRoom");
+            for (int adult = 1; adult < room2Adults; adult++)
+                App.Do("tap mAddAdultRoom2");
             App.Do("tap button1");
             App.Do("tap customList 1");
             App.Do("tap btnHOtelDetail");
-            App.Do("tap \"" + room + "\"");
+            App.Do(room2Adults > 0 ? "tap btnroomdetailsSave" : "tap \"" + room + "\"");
         }
 
         /// <summary>Types into the n-th field of the form showing that hint (the form's fields have no ids).</summary>
@@ -112,6 +117,17 @@ namespace selteDor.Tests
             screen = App.Do("tap \"Submit\"");
             Assert.DoesNotContain("Pay at Hotel", screen);
             Assert.Contains("Button \"Pay Now\"", screen);
+            // Two rooms: the Standard Double's free cancellation has passed, though the Family Room's has not.
+            Guests(2, room2Adults: 3);
+            Lead();
+            for (int guest = 1; guest < 4; guest++)
+            {
+                Type("First Name", "Guest", guest);
+                Type("Last Name", "Smith", guest);
+            }
+            screen = App.Do("tap \"Submit\"");
+            Assert.Contains("TextView \"Room 2-Adult\"", screen);
+            Assert.DoesNotContain("Pay at Hotel", screen);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using Android.Widget;
 using StandIn;
 using selteDor.App_Code;
@@ -132,6 +133,19 @@ namespace selteDor.Tests
             App.Do("tap customList 1");
             Assert.Contains("QAR  1,276.00", App.Do("tap btnHOtelDetail"));
             Assert.Contains("1. Free cancellation until " + CheckIn.AddDays(-2).ToString("dd/MM/yyyy") + ".", App.Do("tap \"Cancellation policy\""));
+            // Rooms that cannot be fetched open the hotel error page.
+            App.Do("tap \"OK\"");
+            App.Do("back");
+            var proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+            try
+            {
+                Assert.Contains("Please try a again, unable to process your request right now.", App.Do("tap btnHOtelDetail"));
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
         }
 
         [Fact]

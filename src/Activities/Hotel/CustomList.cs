@@ -189,7 +189,7 @@ namespace selteDor.Activities.Hotel
         {
             try
             {
-                // A null Result does nothing, so neither screen opens from here.
+                // A null Result opens neither screen and only closes the progress dialog.
                 if (args.Result != null)
                 {
                     // Dictionary enumeration order is not guaranteed, so these replacements can
@@ -234,6 +234,8 @@ namespace selteDor.Activities.Hotel
                     this.StartActivity(intent1);
                     OverridePendingTransition(Resource.Animation.fade, Resource.Animation.hold);
                 }
+                else
+                    GlobalVariables.dialog1.Dismiss();
             }
 
             catch (Exception ex)
@@ -243,7 +245,7 @@ namespace selteDor.Activities.Hotel
                 this.StartActivity(intent);
                 OverridePendingTransition(Resource.Animation.fade, Resource.Animation.hold);
 
-                // The progress dialog is dismissed only on this failure path.
+                // On success HotelDetails dismisses the progress dialog once it is built.
                 GlobalVariables.dialog1.Dismiss();
             }
         }

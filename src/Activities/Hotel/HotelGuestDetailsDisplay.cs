@@ -285,9 +285,9 @@ namespace selteDor.Activities.Hotel
             {
                 for (int i = 0; i < GlobalVariables.SelectedRoomDetails.Length; i++)
                 {
-                    SelectedRoomDetails[j] = GlobalVariables.SelectedRoomDetails[i];
-                    pp.RoomTypeCode[j] = GlobalVariables.SelectedRoomDetails[i].RoomTypeCode;
-                    pp.RatePlanCode[j] = GlobalVariables.SelectedRoomDetails[i].RatePlanCode;
+                    SelectedRoomDetails[j] = GlobalVariables.SelectedRoomDetails[j];
+                    pp.RoomTypeCode[j] = GlobalVariables.SelectedRoomDetails[j].RoomTypeCode;
+                    pp.RatePlanCode[j] = GlobalVariables.SelectedRoomDetails[j].RatePlanCode;
                 }
             }
 

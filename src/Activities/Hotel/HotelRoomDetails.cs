@@ -256,7 +256,7 @@ namespace selteDor.Activities.Hotel
                 AccData.SiteName = GlobalVariables.siteName;
                 hotelAPI.AuthenticationDataValue = AccData;
                 // This is a blocking web-service call on the UI thread. If it throws, the catch
-                // leaves roomDetailResponse as the empty object created with the field.
+                // opens the hotel error page in place of this screen.
                 roomDetailResponse = hotelAPI.GetRoomDetails(roomDetailRequest);
                 GlobalVariables.RoomDetails = roomDetailResponse.RoomDetails;
                 string hotelCode = string.Empty;
@@ -274,6 +274,11 @@ namespace selteDor.Activities.Hotel
             }
             catch (Exception)
             {
+                Intent intent = new Intent(this, typeof(HotelErrorPage));
+                intent.SetFlags(ActivityFlags.ClearTop);
+                this.StartActivity(intent);
+                Finish();
+                return;
             }
 
             // Details and Guests must be non-null from here on. Guests.Length picks the
