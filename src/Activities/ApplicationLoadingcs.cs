@@ -109,8 +109,8 @@ namespace selteDor.Activities
             string[] strArr1 = { "##" };
             // OtherSetting is a "key=value##key=value" string. For example
             // "isMyTripAllow=true##countryCode=IN" gives two entries, isMyTripAllow with "true"
-            // and countryCode with "IN".
-            string[] strArr2 = ms.OtherSetting.Split(strArr1, StringSplitOptions.None);
+            // and countryCode with "IN". Empty pieces, as after a trailing "##", are skipped.
+            string[] strArr2 = ms.OtherSetting.Split(strArr1, StringSplitOptions.RemoveEmptyEntries);
             Hashtable valueKeyHashTable = new Hashtable();
             for (int i = 0; i < strArr2.Length; i++)
             {
@@ -184,6 +184,7 @@ namespace selteDor.Activities
             for (int i = 0; i < BackLang.Length; i++)
             {
                 var str = BackLang[i].ToString();
+                var langKey = str.Contains("ENG") ? "ENG" : str.Contains("ARB") ? "ARB" : str.Contains("FRN") ? "FRN" : "JAP";
                 if (str.Contains("ENG"))
                 {
                     // Add throws if two entries map to the same code, for example two strings
@@ -205,18 +206,17 @@ namespace selteDor.Activities
 
 
 
-                // The dictionary is looked up with the raw string, so this only succeeds when the
-                // entry is exactly the code ("ENG", "ARB", "FRN", "JAP"). Other strings throw
-                // KeyNotFoundException.
-                if (lngDictionary[str] != StrDelLang[0])
+                // The dictionary is looked up with the code that the entry was matched to, so an
+                // entry such as "ENG-GB" finds "English".
+                if (lngDictionary[langKey] != StrDelLang[0])
                 {
                     if ((string)GlobalVariables.ots.DefaultLanguage != null)
                     {
-                        StrDelLang[i] = lngDictionary[str];
+                        StrDelLang[i] = lngDictionary[langKey];
                     }
                     else
                     {
-                        StrDelLang[i] = lngDictionary[str];
+                        StrDelLang[i] = lngDictionary[langKey];
                     }
 
                 }

@@ -155,10 +155,11 @@ namespace selteDor.Activities
             lngDictionary.Clear();
 
             // OtherSetting is a list of key=value entries joined by "##". Each entry splits at its
-            // first '=', so "a=1##b=x=y" gives a → "1" and b → "x=y". Every entry must contain '='
-            // and keys must be unique, or Substring or Hashtable.Add throws.
+            // first '=', so "a=1##b=x=y" gives a → "1" and b → "x=y". Empty entries, as after a
+            // trailing "##", are skipped. Every other entry must contain '=' and keys must be
+            // unique, or Substring or Hashtable.Add throws.
             string[] s1 = { "##" };
-            string[] otherSettingsDetails = ms.OtherSetting.Split(s1, System.StringSplitOptions.None);
+            string[] otherSettingsDetails = ms.OtherSetting.Split(s1, System.StringSplitOptions.RemoveEmptyEntries);
             //Spliting the Data With ## and """=""
             Hashtable otherSettingsDetailsData = new Hashtable();
             for (int p = 0; p < otherSettingsDetails.Length; p++)

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Net;
 using StandIn;
 using selteDor.App_Code;
@@ -17,6 +18,20 @@ namespace selteDor.Tests
             Assert.True(GlobalVariables.IsHotel);
             Assert.Equal(2, GlobalVariables.DateDays);
             Assert.Equal("http://api.weather.example/v1/forecast", GlobalVariables.ots.WeatherAPIurl);
+            // Settings that end in the separator, and a language given with its region, on both start screens.
+            var file = Path.Combine(App.Server.DataDir, "MobileSetting.xml");
+            var settings = File.ReadAllText(file);
+            File.WriteAllText(file, settings.Replace("<string>ENG</string>", "<string>ENG-GB</string>").Replace("isExcludeAirlineOn=true<", "isExcludeAirlineOn=true##<"));
+            try
+            {
+                Assert.Contains("[0] English", App.Start());
+                Assert.Contains("[0] English", App.Do("start selteDor.Activities.ApplicationLoadingcs"));
+                Assert.True(GlobalVariables.ots.IsExcludeAirlineOn);
+            }
+            finally
+            {
+                File.WriteAllText(file, settings);
+            }
         }
 
         [Fact]
