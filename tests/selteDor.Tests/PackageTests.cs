@@ -62,6 +62,13 @@ namespace selteDor.Tests
             screen = Screen.Render();
             Assert.DoesNotContain("optional1 ", screen);
             Assert.DoesNotContain("day6", screen);
+            // A one-day package has day 1 alone.
+            App.Do("start selteDor.Activities.Packages.PackageHomeScreen");
+            App.Do("pick packagespinner 2");
+            App.Do("tap packageslist 1");
+            screen = App.Do("tap Packages_HolidayDetailitineraryButton");
+            Assert.Contains("itText1 TextView \"Red Fort, Jama Masjid and Chandni Chowk.\"", screen);
+            Assert.DoesNotContain("day3", screen);
         }
 
         [Fact]

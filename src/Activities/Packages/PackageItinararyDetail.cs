@@ -154,9 +154,9 @@ namespace selteDor.Activities.Packages
             // Overwritten by the next line. It reads the raw Itinerary1 first, so a null
             // Itinerary1 throws on either line.
             itenary1.Text = holidayPackage.Itinerary1;
-            // Days 1 and 2 are always parsed with no null check, so every package is expected to
-            // have at least two itinerary entries. Quotes and backslashes are stripped from each
-            // field before use.
+            // Day 1 is always parsed with no null check, so every package is expected to have at
+            // least one itinerary entry. Quotes and backslashes are stripped from each field
+            // before use.
             itenary1.Text = System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary1.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[1], "\"|\\\\", "");
             // Meal flags are three comma-separated values for breakfast, lunch and dinner. The row
             // is hidden when the field contains "0,0,0". Invisible still takes up space, while
@@ -199,39 +199,43 @@ namespace selteDor.Activities.Packages
                 string optDesrption = "Optional :- ";
                 optional1.Text = optDesrption + System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary1.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[3], "\"|\\\\", "");
             }
-            itenary2.Text = System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[1], "\"|\\\\", "");
-            if (System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[2], "\"|\\\\", "").Contains("0,0,0"))
+            // A one-day package has no day 2 entry, and its texts stay empty.
+            if (!string.IsNullOrEmpty(holidayPackage.Itinerary2))
             {
-                meal2.Visibility = Android.Views.ViewStates.Invisible;
-            }
-            else
-            {
-                string mealDesprtion = "Meal Included :- ";
-                string[] meals = System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[2], "\"|\\\\", "").Split(',');
-                if (meals[0] == "1")
+                itenary2.Text = System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[1], "\"|\\\\", "");
+                if (System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[2], "\"|\\\\", "").Contains("0,0,0"))
                 {
-                    mealDesprtion = mealDesprtion + "Breakfast ";
+                    meal2.Visibility = Android.Views.ViewStates.Invisible;
                 }
-                if (meals[1] == "1")
+                else
                 {
-                    mealDesprtion = mealDesprtion + "Lunch ";
+                    string mealDesprtion = "Meal Included :- ";
+                    string[] meals = System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[2], "\"|\\\\", "").Split(',');
+                    if (meals[0] == "1")
+                    {
+                        mealDesprtion = mealDesprtion + "Breakfast ";
+                    }
+                    if (meals[1] == "1")
+                    {
+                        mealDesprtion = mealDesprtion + "Lunch ";
+                    }
+                    if (meals[2] == "1")
+                    {
+                        mealDesprtion = mealDesprtion + "Dinner";
+                    }
+                    meal2.Text = mealDesprtion;
                 }
-                if (meals[2] == "1")
-                {
-                    mealDesprtion = mealDesprtion + "Dinner";
-                }
-                meal2.Text = mealDesprtion;
-            }
 
 
-            if (System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[3], "\"|\\\\", "").Contains("N.A"))
-            {
-                optional2.Visibility = Android.Views.ViewStates.Invisible;
-            }
-            else
-            {
-                string optDesrption = "Optional :- ";
-                optional2.Text = optDesrption + System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[3], "\"|\\\\", "");
+                if (System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[3], "\"|\\\\", "").Contains("N.A"))
+                {
+                    optional2.Visibility = Android.Views.ViewStates.Invisible;
+                }
+                else
+                {
+                    string optDesrption = "Optional :- ";
+                    optional2.Text = optDesrption + System.Text.RegularExpressions.Regex.Replace(holidayPackage.Itinerary2.Split(splitter, StringSplitOptions.RemoveEmptyEntries)[3], "\"|\\\\", "");
+                }
             }
             // From day 3 on, a null or empty entry removes that day's whole table. Later days are
             // still checked independently, so a gap in the middle leaves later days visible.
