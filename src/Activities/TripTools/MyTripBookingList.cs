@@ -511,9 +511,9 @@ namespace selteDor.Activities.TripTools
                 myReq.UserId = 0;
                 myReq.DeviceId = App_Code.GlobalVariables.deviceId;
                 myReq.MobileType = BookingTypeId.Android;
-                // The audit call runs synchronously inside GetView, so the row waits on the
-                // booking service.
-                bookData.AuditMobile(myReq);
+                // The audit call runs off the UI thread, so the row does not wait on the booking
+                // service and a failed audit does not end the app.
+                System.Threading.Tasks.Task.Run(() => bookData.AuditMobile(myReq));
 
                 new AlertDialog.Builder(context).SetTitle("")
                                              .SetMessage("An error has occurred while getting information for the booking.")
