@@ -77,12 +77,21 @@ namespace selteDor.Activities
         }
 
         /// <summary>
-        /// Runs when GetMobileSetting finishes. Result is read with no error check, so a failed
-        /// call surfaces here as an exception.
+        /// Runs when GetMobileSetting finishes. A failed call shows the no-network alert, whose OK
+        /// ends the app.
         /// </summary>
         protected void HandleBaGetMobileSettingCompleted(object sender, GetMobileSettingCompletedEventArgs argsx)
         {
-
+            if (argsx.Error != null || argsx.Cancelled)
+            {
+                RunOnUiThread(() => new AlertDialog.Builder(this).SetTitle("Alert").SetMessage(this.Resources.GetString(Resource.String.network_down))
+                    .SetNeutralButton("OK", delegate
+                                                {
+                                                    Android.OS.Process.KillProcess(Android.OS.Process.MyPid());
+                                                    this.Finish();
+                                                }).Show());
+                return;
+            }
             ms = argsx.Result;
             // Marks that the first start has passed, before any of the settings are parsed.
             GlobalVariables.Onfirsttimestart = false;
@@ -178,6 +187,9 @@ namespace selteDor.Activities
                 {
                     StrDelLang[0] = "Japanese";
                 }
+                // The default language is moved to the front of the service list, so the loop
+                // below leaves slot 0 to it.
+                BackLang = BackLang.OrderBy(l => !l.Contains(defLng) && !defLng.Contains(l)).ToArray();
             }
             // Slot 0 holds the default language, and each other slot i holds the name for
             // BackLang[i] when it differs from that default.
@@ -222,7 +234,7 @@ namespace selteDor.Activities
                 }
             }
 
-            // Slots left unset stay null, for example the slot whose language equals the default.
+            // Every slot now holds a language name, the default in slot 0 when the service lists it.
             GlobalVariables.ActiveLangList = StrDelLang;
 
             HashSet<string> s = new HashSet<string>(StrDelLang);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Timers;
 using Android.App;
 using Android.Content;
@@ -214,6 +215,9 @@ namespace selteDor.Activities
                   else if (c.Contains("FRN"))
                       s[0] = "French";
                   else s[0] = "Japanese";
+                  // The default language goes to the front of the service list, so the loop
+                  // below leaves slot 0 to it.
+                  BackLang = BackLang.OrderBy(l => !l.Contains(c) && !c.Contains(l)).ToArray();
               }
             // Maps each service language code to a display name. Each code may appear only once,
             // since Dictionary.Add throws on a repeated key.

@@ -27,6 +27,10 @@ namespace selteDor.Tests
                 Assert.Contains("[0] English", App.Start());
                 Assert.Contains("[0] English", App.Do("start selteDor.Activities.ApplicationLoadingcs"));
                 Assert.True(GlobalVariables.ots.IsExcludeAirlineOn);
+                // A default language that the service lists after another keeps its place first.
+                File.WriteAllText(file, settings.Replace("defaultLanguage=ENG", "defaultLanguage=FRN"));
+                Assert.Contains("[0] French\n    [1] English\n    [2] Arabic", App.Start().Replace("\r", ""));
+                Assert.Contains("[0] French\n    [1] English\n    [2] Arabic", App.Do("start selteDor.Activities.ApplicationLoadingcs").Replace("\r", ""));
             }
             finally
             {
@@ -47,6 +51,7 @@ namespace selteDor.Tests
             try
             {
                 Assert.Contains("No internet connection.", App.Start());
+                Assert.Contains("Network is down.", App.Do("start selteDor.Activities.ApplicationLoadingcs"));
                 App.Do("tap \"OK\"");
                 Assert.True(Device.Ended);
             }
