@@ -126,6 +126,10 @@ namespace selteDor.Tests
             var bookings = BookingApi.FlightBookings.Count;
             Assert.Contains("Please accept the T&C before generating ticket.", App.Do("tap buttonReviewBookPayLater"));
             Assert.Equal(bookings, BookingApi.FlightBookings.Count);
+            // With the terms then accepted, Book goes to the payment, not the pay-later booking.
+            App.Do("tap \"OK\"");
+            App.Views().OfType<CheckBox>().Single().PerformClick();
+            Assert.Contains("Payment  not done successfully.", App.Do("tap buttonFlightReviewBook"));
         }
 
         [Fact]
@@ -170,6 +174,18 @@ namespace selteDor.Tests
             Assert.Contains("selteDor.Activities.Flight.FlightErrorPage", screen);
             Assert.Contains("txtError TextView \"Fare has been changed, Please try again\"", screen);
             Assert.Equal(bookings, BookingApi.FlightBookings.Count);
+            // A booking call that fails shows the screen's alert.
+            Review();
+            var proxy = System.Net.WebRequest.DefaultWebProxy;
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
+            try
+            {
+                Assert.Contains("No internet connection: the fare will be rechecked when you book.", App.Do("tap buttonReviewBookPayLater"));
+            }
+            finally
+            {
+                System.Net.WebRequest.DefaultWebProxy = proxy;
+            }
         }
 
         [Fact]

@@ -136,7 +136,11 @@ namespace selteDor.Activities.Flight {
             // This runs on the web service callback thread, so only the field assignment happens
             // here and the list view is updated inside RunOnUiThread. Each reply replaces
             // cityList, so the last reply to arrive decides what a tap selects, even if it belongs
-            // to an earlier, shorter query.
+            // to an earlier, shorter query. A failed lookup shows the connection failure alert.
+            if (arg.Error != null || arg.Cancelled) {
+                RunOnUiThread(() => ShowDialog(0));
+                return;
+            }
             cityList = arg.Result.AirportList.ToArray();
             RunOnUiThread(() => {
                 // An empty result leaves the previous adapter in place, so the list keeps showing

@@ -747,7 +747,8 @@ namespace selteDor.Activities.Flight
             btn_PayLater.Click += new EventHandler(bookNowPayLater_Click);
 
             Button btnBook = FindViewById<Button>(Resource.Id.buttonFlightReviewBook);
-            btnBook.Click += new EventHandler(btnBook_Click);
+            // Book clears the pay-later choice that an earlier Pay Later tap may have left.
+            btnBook.Click += delegate(object sender, EventArgs e) { isBookNowPayLater = false; btnBook_Click(sender, e); };
         }
 
         private void ShowTermsAndConditions(object sender, EventArgs arg)
@@ -825,8 +826,7 @@ namespace selteDor.Activities.Flight
         }
 
         /// <summary>
-        /// isBookNowPayLater is never reset. After one pay-later tap, a later Book tap on this
-        /// screen also follows the pay-later path.
+        /// isBookNowPayLater stays set until Book is tapped, which clears it.
         /// </summary>
         private void bookNowPayLater_Click(object sender, EventArgs e)
         {
@@ -1019,9 +1019,9 @@ namespace selteDor.Activities.Flight
             
             this.CanClick = true;
             this.dialog.Dismiss();
-            // Pay-later bookkeeping runs before, and outside, the try below. An exception here,
-            // including one from a null Result, is not handled by that catch.
-            if (isBookNowPayLater)
+            // Pay-later bookkeeping runs before, and outside, the try below, and only for a call
+            // that returned a result. A failed call is left to the try below.
+            if (isBookNowPayLater && bargs.Error == null && !bargs.Cancelled && bargs.Result != null)
             {
 
                 // Order matters. SavePendingBooking stores queueId and AddBookingDetails stores
@@ -1082,9 +1082,14 @@ namespace selteDor.Activities.Flight
                             {
                                 string bookingid = bargs.Result.BookingId;
                                 WSCancelItineraryRequest cancellationRequest = new WSCancelItineraryRequest();
-                                // Only AccountCode is set here, whatever the value of
-                                // useAccountCode.
-                                autData.AccountCode = GlobalVariables.accountCode;
+                                if (GlobalVariables.useAccountCode)
+                                {
+                                    autData.AccountCode = GlobalVariables.accountCode;
+                                }
+                                else
+                                {
+                                    autData.SiteName = GlobalVariables.siteName;
+                                }
                                 ba.AuthenticationDataValue = autData;
                                 cancellationRequest.BookingId = bargs.Result.BookingId;
                                 // The source comes from the result chosen in OnCreate, not from

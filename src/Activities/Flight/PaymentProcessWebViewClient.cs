@@ -102,7 +102,8 @@ namespace selteDor.Activities.Flight
 
 
                 string[] arr = { "&" };
-                string[] Data = url.Split(arr, StringSplitOptions.None);
+                // Only the query is split, so its first parameter's key holds no part of the path.
+                string[] Data = url.Substring(url.IndexOf('?') + 1).Split(arr, StringSplitOptions.None);
                 Hashtable ht = new Hashtable();
                 int j = 1;
                 for (int i = 0; i < Data.Length; i++)
@@ -359,18 +360,21 @@ namespace selteDor.Activities.Flight
         public void HandleTicketCompleted(object sender, TicketCompletedEventArgs args)
         {
             GlobalVariables.dialog1.Dismiss();
+            // A failed call is taken as a response with no status: the paid booking is recorded
+            // without a ticket.
+            var result = args.Error == null && !args.Cancelled ? args.Result : new WSTicketResponse();
             if (context != null)
             {
                 context.RunOnUiThread(() =>
                 {
-                    if (!string.IsNullOrEmpty(args.Result.ToString()))
+                    if (!string.IsNullOrEmpty(result.ToString()))
                     {
-                        AddBookingDetails(args.Result);
-                        updatePendingBooking(args.Result);
+                        AddBookingDetails(result);
+                        updatePendingBooking(result);
                         SaveB2CBookingDetails();
-                        if (args.Result.Status != null && (args.Result.Status.StatusCode == "09" || args.Result.Status.StatusCode == "14"))
+                        if (result.Status != null && (result.Status.StatusCode == "09" || result.Status.StatusCode == "14"))
                         {
-                            GlobalVariables.PNR = args.Result.PNR.ToString();
+                            GlobalVariables.PNR = result.PNR.ToString();
                             Intent booking = new Intent(context, typeof(FlightBookingConfirmation));
                             booking.SetFlags(ActivityFlags.NoAnimation);
                             context.StartActivity(booking);
