@@ -166,6 +166,30 @@ namespace selteDor.Tests
             Tap(((TableRow)room1.GetChildAt(2)).GetChildAt(0));
             Assert.Contains("price TextView \"QAR 682.00\"", Screen.Render());
             Assert.Equal(new[] { "SUP", "FAM" }, GlobalVariables.SelectedRoomDetails.Select(r => r.RoomTypeCode));
+            // A Tourico hotel takes rooms of one type: the picks are checked, two rooms of two adults.
+            var file = System.IO.Path.Combine(App.Server.DataDir, "hotels.xml");
+            var hotels = System.IO.File.ReadAllText(file);
+            System.IO.File.WriteAllText(file, new System.Text.RegularExpressions.Regex("TBOHolidays").Replace(hotels, "Tourico", 1));
+            try
+            {
+                Form();
+                Dates(1);
+                App.Do("tap mAddRoom");
+                App.Do("tap button1");
+                App.Do("tap customList 1");
+                App.Do("tap btnHOtelDetail");
+                var container = View<LinearLayout>(Resource.Id.linear_action_container);
+                Tap(((TableRow)((TableLayout)container.GetChildAt(2)).GetChildAt(2)).GetChildAt(0));
+                Assert.Contains("Please select rooms of same type only!", Screen.Render());
+                App.Do("tap \"OK\"");
+                Tap(((TableRow)((TableLayout)container.GetChildAt(0)).GetChildAt(2)).GetChildAt(0));
+                Assert.DoesNotContain("Please select rooms of same type only!", Screen.Render());
+                Assert.Contains("selteDor.Activities.Hotel.HotelGuestDetails", App.Do("tap btnroomdetailsSave"));
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(file, hotels);
+            }
         }
 
         [Fact]

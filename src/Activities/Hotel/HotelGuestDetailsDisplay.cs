@@ -572,14 +572,14 @@ namespace selteDor.Activities.Hotel
                 Intent i = new Intent(this, typeof(HotelPaymentProcess));
                 StartActivity(i);
                 OverridePendingTransition(Resource.Layout.left_to_right, Resource.Layout.right_to_left);
+				dialog.Dismiss();
 			}
 			catch(Exception) {
 				Intent i = new Intent(this, typeof(HotelErrorPage));
                 i.SetFlags(ActivityFlags.NoAnimation);
                 StartActivity(i);
                 OverridePendingTransition(Resource.Layout.left_to_right, Resource.Layout.right_to_left);
-				// The dialog is closed only on this failure path. On success it stays until the
-				// activity is torn down.
+				// The dialog is closed once the next screen is opened, on either path.
 				dialog.Dismiss();
 			}            
 		}

@@ -90,12 +90,15 @@ namespace selteDor.Activities.Hotel
 
                 urllll = uri.ToURL();
 
-                // This download runs on the UI thread, so the screen does not draw until it
-                // finishes or fails.
-                Bitmap bmp = BitmapFactory.DecodeStream(urllll.OpenStream());
-                urllll.OpenStream();
+                // The download runs off the UI thread, as Android requires, and the picture is
+                // set back on the UI thread. A failed download leaves the ImageView empty.
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    Bitmap bmp = BitmapFactory.DecodeStream(urllll.OpenStream());
+                    urllll.OpenStream();
 
-                ivHotel.SetImageBitmap(bmp);
+                    RunOnUiThread(() => ivHotel.SetImageBitmap(bmp));
+                });
             }
             catch (Exception)
             {

@@ -719,18 +719,18 @@ namespace selteDor.Activities.Hotel
                     // room. Example: row 4 means option 2.
                     GlobalVariables.SelectedRoomDetails[LayoutIndex] = sequence[LayoutIndex][(index / 2)];
 
-                    // The check compares each adjacent pair of rooms in RoomDetails. For Tourico,
-                    // every pair sets the flag either way, so the last pair decides whether
-                    // Continue is blocked. An alert appears for each mismatched pair. With one
-                    // room the loop does not run.
-                    for (int j = 1; j < GlobalVariables.RoomDetails.Length; j++)
+                    // The check compares each adjacent pair of picked rooms in SelectedRoomDetails.
+                    // For Tourico, every pair sets the flag either way, so the last pair decides
+                    // whether Continue is blocked. An alert appears for each mismatched pair. With
+                    // one room the loop does not run.
+                    for (int j = 1; j < GlobalVariables.SelectedRoomDetails.Length; j++)
                     {
-                        if ((GlobalVariables.RoomDetails[j].RoomTypeCode != GlobalVariables.RoomDetails[j - 1].RoomTypeCode) && (GlobalVariables.Response.Result[GlobalVariables.Selected_Hotel_Index - 1].BookingSource == HotelBookingSource.Tourico))
+                        if ((GlobalVariables.SelectedRoomDetails[j].RoomTypeCode != GlobalVariables.SelectedRoomDetails[j - 1].RoomTypeCode) && (GlobalVariables.Response.Result[GlobalVariables.Selected_Hotel_Index - 1].BookingSource == HotelBookingSource.Tourico))
                         {
                             new AlertDialog.Builder(this).SetTitle(this.Resources.GetString(Resource.String.Alert)).SetMessage("Please select rooms of same type only!").SetNeutralButton(this.Resources.GetString(Resource.String.OK), delegate { return; }).Show();
                             other_sources_flag_check = 1;
                         }
-                        else if (GlobalVariables.RoomDetails[j].RoomTypeCode == GlobalVariables.RoomDetails[j - 1].RoomTypeCode)
+                        else if (GlobalVariables.SelectedRoomDetails[j].RoomTypeCode == GlobalVariables.SelectedRoomDetails[j - 1].RoomTypeCode)
                         {
 
                             other_sources_flag_check = 0;
