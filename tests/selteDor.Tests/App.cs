@@ -70,6 +70,21 @@ namespace selteDor.Tests
             }
         }
 
+        /// <summary>A device command with the servers out of reach (a proxy that nothing answers).</summary>
+        public static string OutOfReach(string command)
+        {
+            var proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+            try
+            {
+                return Do(command);
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+        }
+
         /// <summary>One device command, as the device exe runs it; returns what changed.</summary>
         public static string Do(string command)
         {

@@ -176,16 +176,7 @@ namespace selteDor.Tests
             Assert.Equal(bookings, BookingApi.FlightBookings.Count);
             // A booking call that fails shows the screen's alert.
             Review();
-            var proxy = System.Net.WebRequest.DefaultWebProxy;
-            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
-            try
-            {
-                Assert.Contains("No internet connection: the fare will be rechecked when you book.", App.Do("tap buttonReviewBookPayLater"));
-            }
-            finally
-            {
-                System.Net.WebRequest.DefaultWebProxy = proxy;
-            }
+            Assert.Contains("No internet connection: the fare will be rechecked when you book.", App.OutOfReach("tap buttonReviewBookPayLater"));
         }
 
         [Fact]

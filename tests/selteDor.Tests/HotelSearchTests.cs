@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
 using Android.Widget;
 using StandIn;
 using selteDor.App_Code;
@@ -136,16 +135,7 @@ namespace selteDor.Tests
             // Rooms that cannot be fetched open the hotel error page.
             App.Do("tap \"OK\"");
             App.Do("back");
-            var proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
-            try
-            {
-                Assert.Contains("Please try a again, unable to process your request right now.", App.Do("tap btnHOtelDetail"));
-            }
-            finally
-            {
-                WebRequest.DefaultWebProxy = proxy;
-            }
+            Assert.Contains("Please try a again, unable to process your request right now.", App.OutOfReach("tap btnHOtelDetail"));
         }
 
         [Fact]
